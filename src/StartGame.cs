@@ -421,7 +421,7 @@ public class StartGame : MonoBehaviour
             {
 
                 iconMusic.mute = true;
-                iconMusicRenderer.sprite = musicOn;
+                iconMusicRenderer.sprite = musicOff;
                 nomeBotaoSom = "Musica      ";//off
             }
             else
