@@ -13,7 +13,7 @@ public class ZerarJogo : MonoBehaviour {
 	
 	void Start () {
 		// Stored as soon as this scene starts, before the countdown finishes.
-		PlayerPrefs.SetInt("game_zerado", 1);
+		PlayerPrefs.SetInt("jogo_zerado", 1);
 	}
 	
 	void Update () {
