@@ -113,10 +113,15 @@ namespace ArabicSupport
 			return shaped.ToString();
 		}
 
+		static bool IsArabic(char c)
+		{
+			return c >= '\u0600' && c <= '\u06FF' || c >= '\uFE70' && c <= '\uFEFF';
+		}
+
 		static bool HasArabic(string text)
 		{
 			foreach (char c in text)
-				if (c >= '\u0600' && c <= '\u06FF' || c >= '\uFE70' && c <= '\uFEFF')
+				if (IsArabic(c))
 					return true;
 			return false;
 		}
@@ -139,7 +144,7 @@ namespace ArabicSupport
 				if (IsLeftToRight(text[i]))
 				{
 					int end = i;
-					for (; i < text.Length && (IsLeftToRight(text[i]) || !HasArabic(text[i].ToString())); i++)
+					for (; i < text.Length && (IsLeftToRight(text[i]) || !IsArabic(text[i])); i++)
 						if (IsLeftToRight(text[i]))
 							end = i;
 					i = end + 1;
