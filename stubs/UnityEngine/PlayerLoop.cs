@@ -2,8 +2,8 @@
 // It puts the script on a new game object with the components it needs, gives each public field
 // of an engine type that is null a new instance (what the scene's references do) and each null
 // public string an empty one (as the scene saves it), calls Start before the first frame, then
-// Update and one OnGUI pass each frame. Once the script asks for another scene or for Quit, the
-// scene ends with that frame and no more messages are sent.
+// Update and two OnGUI passes each frame (Unity's layout and repaint events). Once the script
+// asks for another scene or for Quit, the scene ends with that frame and no more messages are sent.
 using System;
 using System.Reflection;
 
@@ -70,9 +70,12 @@ namespace UnityEngine
 			tap = tapAt;
 			GUI.tapUsed = false;
 			Send("Update");
-			GUI.buttons.Clear();
-			GUI.labels.Clear();
-			Send("OnGUI");
+			for (int pass = 0; pass < 2; pass++)
+			{
+				GUI.buttons.Clear();
+				GUI.labels.Clear();
+				Send("OnGUI");
+			}
 			tap = null;
 			frames++;
 		}
