@@ -28,7 +28,9 @@ public class GameOver : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-
+		if (permissao == false) {
+			duracaoContAux += Time.deltaTime;
+		}
 	}
 
 	void OnGUI(){
@@ -38,9 +40,6 @@ public class GameOver : MonoBehaviour {
 		int aux = Screen.width / 20;
 		int countInt = (int)duracaoContador;
 		if (permissao == false) {
-			// The timer advances inside OnGUI, which runs more than once per frame, so the
-			// countdown can run faster than real time.
-			duracaoContAux += Time.deltaTime;
 			countInt = (int)(duracaoContador - duracaoContAux);
 		} else {
 			countInt = 0;

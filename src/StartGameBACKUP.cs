@@ -370,7 +370,8 @@ public class StartGameBACKUP : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{
-
+		if(!permissao)
+			duracaoContAux = duracaoContAux + Time.deltaTime;
 	}
 
 
@@ -381,7 +382,7 @@ public class StartGameBACKUP : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Rebuilds every label string and button each call. Counts down the new-game lock, applies the
+	/// Rebuilds every label string and button each call. Reads the new-game lock countdown, applies the
 	/// music mute state, translates the labels, then lays out the button grid.
 	/// </summary>
 	void OnGUI () 
@@ -392,15 +393,13 @@ public class StartGameBACKUP : MonoBehaviour {
 		int contador = (int)duracaoContador;
 		if(!permissao)
 		{
-			// Time accumulates per OnGUI call, not per Update.
-			duracaoContAux = duracaoContAux + Time.deltaTime;
 			contador = (int)(duracaoContador - duracaoContAux);		
 		}
 		else
 		{
 			contador = 0;
 		}
-		// Checked after the increment, so the lock lifts on the same call in which the elapsed
+		// Checked after Update's increment, so the lock lifts in the frame in which the elapsed
 		// time reaches the duration.
 		if(duracaoContAux>=duracaoContador)
 		{

@@ -109,7 +109,9 @@ public class PlayTests
 		loop.Tap(960, 800);
 		Assert.Equal(new[] { "Continuar na Fase 6", "2" }, Scene.Texts());
 		Assert.True(loop.Field<AudioSource>("audioS").mute);
-		loop.Wait(2);
+		loop.Wait(1.5f);
+		Assert.Equal(new[] { "Continuar na Fase 6", "1" }, Scene.Texts());
+		loop.Wait(0.5f);
 		Assert.Null(Application.requestedLevel);
 		Assert.Equal(new[] { "Continuar na Fase 6", "Voltar para o Menu Inicial" }, Scene.Texts());
 		loop.Tap(960, 800);
