@@ -350,7 +350,7 @@ public class StartGame : MonoBehaviour
         int numFase = PlayerPrefs.GetInt("numero_fase");
         if (numFase == 0)
         {
-            primeiraVez = false;
+            primeiraVez = true;
             // alturaTela is a quarter of the screen height. The first-run layout stacks rows at
             // multiples of it.
             alturaTela = Screen.height / 4;
@@ -2306,8 +2306,8 @@ public class StartGame : MonoBehaviour
         }
 
 
-        // primeiraVez is set to false on both paths in Start and is never set to true here, so
-        // this simpler layout with its hard-coded Portuguese labels is never drawn. All real menu
+        // primeiraVez is set in Start only when no level was saved, so this simpler layout with
+        // its hard-coded Portuguese labels is drawn on the first run alone. All other menu
         // behaviour is in the else branch below.
         if (primeiraVez)
         {

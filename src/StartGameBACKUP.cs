@@ -338,9 +338,7 @@ public class StartGameBACKUP : MonoBehaviour {
 		if (fase == 0)
 		{
 			
-			// Both branches set primeiraVez to false, so OnGUI always takes its non-first-time
-			// branch as this code stands.
-			primeiraVez = false;
+			primeiraVez = true;
 			alturaTela = Screen.height/3;
 			// Seeds the progress and music preferences so later reads see level 1 with music on.
 			PlayerPrefs.SetInt("numero_fase", 1);

@@ -99,4 +99,27 @@ public class TitleTests
 		Assert.Equal(muted, loop.Field<AudioSource>("iconMusic").mute);
 		Assert.Same(loop.Field<Sprite>(icon), loop.Field<SpriteRenderer>("iconMusicRenderer").sprite);
 	}
+
+	[Fact]
+	public void OlderTitleFirstRunFitsItsThreeRowsOnTheScreen()
+	{
+		var loop = Scene.Open<StartGameBACKUP>();
+		loop.Frame();
+		Assert.Equal(new[] { "Iniciar Novo Jogo", "Creditos", "Musica", "Sair do Jogo" }, Scene.Texts());
+		loop.Tap(960, 900);
+		Assert.True(Application.quitRequested);
+	}
+
+	[Fact]
+	public void OlderTitleLocksNewGameForTheWholeCountdown()
+	{
+		var loop = Scene.Open<StartGameBACKUP>("numero_fase=2");
+		loop.Script<StartGameBACKUP>().duracaoContador = 2;
+		loop.Wait(1.5f);
+		Assert.Equal("1", Scene.Texts()[2]);
+		loop.Wait(0.5f);
+		loop.Tap(960, 400);
+		Assert.Equal("PlayerSelect", Application.requestedLevel);
+		Assert.Equal(1, PlayerPrefs.GetInt("numero_fase"));
+	}
 }
