@@ -1202,7 +1202,7 @@ public class StartGame : MonoBehaviour
                 break;
             case 34:
                 Debug.Log("language = islandes - islandia");
-                txt_botao_continuar = "Halda áfram Level" + numFase + "";
+                txt_botao_continuar = "Halda áfram Level " + numFase + "";
                 txt_botao_escolher_nivel = "Veldu Level";
                 txt_botao_novo_jogo = "Nýr leikur";
                 txt_botao_creditos = "einingar";

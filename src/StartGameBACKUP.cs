@@ -1381,7 +1381,7 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 34:
 			Debug.Log ("language = islandes - islandia");
-			continue_游戏 = "Halda áfram Level" +  numero_fase_atual + string.Empty;
+			continue_游戏 = "Halda áfram Level " +  numero_fase_atual + string.Empty;
 			selecionar_nivel_游戏 = "Veldu Level";
 			play_新游戏 = "Nýr leikur";
 			credits_点 = "einingar";
