@@ -3,7 +3,6 @@ using UnityEngine;
 [RequireComponent (typeof (MeshFilter))]
 public class ReverseNormals : MonoBehaviour {
 	void Start() {
-		// If the mesh has no MeshCollider, line 290 throws.
 		var filter = (MeshFilter)GetComponent(typeof(MeshFilter));
 		
 		if(filter != null)
@@ -31,6 +30,7 @@ public class ReverseNormals : MonoBehaviour {
 		}
 		
 		var meshCollider = GetComponent<MeshCollider>();
-		meshCollider.sharedMesh = filter.mesh;
+		if(meshCollider != null)
+			meshCollider.sharedMesh = filter.mesh;
 	}
 }

@@ -28,6 +28,16 @@ public class HelperTests
 		Assert.Same(mesh, loop.gameObject.GetComponent<MeshCollider>().sharedMesh);
 	}
 
+	[Fact]
+	public void ReverseNormalsNeedsNoCollider()
+	{
+		var loop = Scene.Open<ReverseNormals>();
+		Mesh mesh = loop.gameObject.GetComponent<MeshFilter>().mesh;
+		mesh.normals = new[] { new Vector3(0, 0, 1) };
+		loop.Frame();
+		Assert.Equal(new[] { new Vector3(0, 0, -1) }, mesh.normals);
+	}
+
 	[Theory]
 	[InlineData(true, true, "\u0663 \uFE94\uFE92\uFECC\uFEDF\u064F \uFEFB")]
 	[InlineData(false, false, "3 \uFE94\uFE92\uFECC\uFEDF \uFEFB")]
