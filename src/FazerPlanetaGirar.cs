@@ -19,7 +19,7 @@ public class FazerPlanetaGirar : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		currentMaterial = GetComponent<Renderer>().material;
-		y = tr.transform.position.y;
+		y = tr.transform.eulerAngles.y;
 	}
 	
 	// Update is called once per frame
