@@ -12,9 +12,9 @@ public class ConfigurarAudio : MonoBehaviour
 	public SpriteRenderer pause2;
 	public GUISkin skin_volume;
 	/// <summary>
-	/// Evaluated at construction from the screen height then, and not updated on resize.
+	/// Read from the screen height at each use, so it follows a resize.
 	/// </summary>
-	int alturaTela = Screen.height / 6;
+	int alturaTela { get { return Screen.height / 6; } }
 
 	/// <summary>
 	/// Both play icons start shown and pause icons hidden, matching sources that are not playing.

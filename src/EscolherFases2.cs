@@ -88,7 +88,7 @@ public class escolherFases2 : MonoBehaviour {
 	public GUISkin skin_menu;
 	
 	//calculo da altura da tela. sera usado para a divisão dos botoes
-	private int alturaTela = Screen.height / 6;
+	private int alturaTela { get { return Screen.height / 6; } }
 	
 	// Use this for initialization
 	void Start () {

@@ -69,11 +69,11 @@ public class EscolherPlayer : MonoBehaviour {
 
 	public GUISkin skin_contador;
 	/// <summary>
-	/// Field initializers read Screen size once when the component is created, so these sizes do
-	/// not follow later resolution or orientation changes.
+	/// Read from the Screen size at each use, so these sizes follow later resolution or
+	/// orientation changes.
 	/// </summary>
-	private int tamFont2 =  Screen.width / 12;
-	private int alturaTela = Screen.height / 6;
+	private int tamFont2 { get { return Screen.width / 12; } }
+	private int alturaTela { get { return Screen.height / 6; } }
 
 	/// <summary>
 	/// Runs several times per frame, so the language switch and its Debug.Log calls repeat on every

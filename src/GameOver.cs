@@ -12,7 +12,7 @@ public class GameOver : MonoBehaviour {
 	public float duracaoContador;
 	private bool permissao;
 
-	private int alturaTela = Screen.height / 2;	
+	private int alturaTela { get { return Screen.height / 2; } }	
 
 	// Use this for initialization
 	void Start () {

@@ -21,10 +21,10 @@ public class LanguageSelect1 : MonoBehaviour
 	public GUISkin skin_lado_dir;
 	
 	/// <summary>
-	/// Field initializer runs once when the component is created, so rows keep that height even if
-	/// the window is later resized. Six rows: title, four language rows, navigation row.
+	/// Read from the screen height at each use, so rows follow a resized window. Six rows: title,
+	/// four language rows, navigation row.
 	/// </summary>
-	private int alturaTela = Screen.height / 6;
+	private int alturaTela { get { return Screen.height / 6; } }
 	
 	// Use this for initialization
 	void Start () {

@@ -19,10 +19,10 @@ public class LanguageSelect10 : MonoBehaviour
 	public GUISkin skin_lado_dir;
 	
 	/// <summary>
-	/// Read once when the component is created; six equal rows, for example a 1920 pixel screen
+	/// Read at each use; six equal rows, for example a 1920 pixel screen
 	/// gives 320 pixel rows.
 	/// </summary>
-	private int alturaTela = Screen.height / 6;
+	private int alturaTela { get { return Screen.height / 6; } }
 	
 	// Use this for initialization
 	void Start () {

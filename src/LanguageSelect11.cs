@@ -24,7 +24,7 @@ public class LanguageSelect11 : MonoBehaviour
 	/// Seven rows instead of six, to fit a fifth row of languages; for example a 1400 pixel screen
 	/// gives 200 pixel rows.
 	/// </summary>
-	private int alturaTela = Screen.height / 7;
+	private int alturaTela { get { return Screen.height / 7; } }
 	
 	// Use this for initialization
 	void Start () {

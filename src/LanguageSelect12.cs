@@ -21,11 +21,11 @@ public class LanguageSelect12 : MonoBehaviour {
     public GUISkin skin_lado_dir;
 
     /// <summary>
-    /// Read once, when the component is created. Height changes after that don't resize the rows.
+    /// Read at each use, so height changes resize the rows.
     /// Six equal bands: title, four rows of languages, then navigation. For example, a 1920-pixel
     /// screen gives 320-pixel rows.
     /// </summary>
-    int alturaTela = Screen.height / 6;
+    int alturaTela { get { return Screen.height / 6; } }
 
 
     //<------------------------------------------------------------------------------>

@@ -20,10 +20,10 @@ public class LanguageSelect2 : MonoBehaviour {
     public GUISkin skin_lado_dir;
     
     /// <summary>
-    /// Computed once, when the component is created. Each of the six rows is a sixth of the screen
+    /// Computed at each use. Each of the six rows is a sixth of the screen
     /// height, so 1920 pixels gives 320 per row.
     /// </summary>
-    int alturaTela = Screen.height / 6;
+    int alturaTela { get { return Screen.height / 6; } }
 
     //<------------------------------------------------------------------------------>
     void Start()

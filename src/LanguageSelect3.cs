@@ -20,10 +20,10 @@ public class LanguageSelect3 : MonoBehaviour {
     public GUISkin skin_lado_dir;
     
     /// <summary>
-    /// Evaluated when the component is created, not on every frame. One sixth of the screen height
+    /// Evaluated at each use, so it follows a resize. One sixth of the screen height
     /// per row.
     /// </summary>
-    int alturaTela = Screen.height / 6;
+    int alturaTela { get { return Screen.height / 6; } }
 
     //<------------------------------------------------------------------------------>
     void Start()

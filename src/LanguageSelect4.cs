@@ -19,11 +19,10 @@ public class LanguageSelect4 : MonoBehaviour {
 	public GUISkin skin_lado_esq;
 	public GUISkin skin_lado_dir;
 	/// <summary>
-	/// Field initializer runs when the component is created, so the row height is fixed from the
-	/// screen height then and does not follow later resolution changes. Six rows: title, four
+	/// Read at each use, so the row height follows later resolution changes. Six rows: title, four
 	/// language rows, bottom bar; at 1080 pixels high each row is 180.
 	/// </summary>
-	int alturaTela = Screen.height / 6;
+	int alturaTela { get { return Screen.height / 6; } }
 	
 
 	void Start () {

@@ -19,10 +19,10 @@ public class LanguageSelect5 : MonoBehaviour {
 	public GUISkin skin_lado_esq;
 	public GUISkin skin_lado_dir;
 	/// <summary>
-	/// Evaluated once at creation, so the six-row layout keeps the screen height from that moment;
+	/// Evaluated at each use, so the six-row layout follows the screen height;
 	/// at 720 pixels high each row is 120.
 	/// </summary>
-	int alturaTela = Screen.height / 6;
+	int alturaTela { get { return Screen.height / 6; } }
 	
 
 	void Start () {

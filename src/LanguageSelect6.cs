@@ -19,10 +19,10 @@ public class LanguageSelect6 : MonoBehaviour {
 	public GUISkin skin_lado_esq;
 	public GUISkin skin_lado_dir;
 	/// <summary>
-	/// Computed once when the component is created; a height of 900 gives rows of 150, with the
+	/// Computed at each use; a height of 900 gives rows of 150, with the
 	/// last row starting at 750.
 	/// </summary>
-	int alturaTela = Screen.height / 6;
+	int alturaTela { get { return Screen.height / 6; } }
 	
 
 	void Start () {

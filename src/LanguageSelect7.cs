@@ -25,10 +25,10 @@ public class LanguageSelect7 : MonoBehaviour {
 	public GUISkin skin_lado_esq;
 	public GUISkin skin_lado_dir;
 	/// <summary>
-	/// Set when the component is created. Six equal rows: a header, four language rows and the
+	/// Read at each use. Six equal rows: a header, four language rows and the
 	/// navigation row. Example: a height of 1080 gives 180-pixel rows.
 	/// </summary>
-	int alturaTela = Screen.height/6;
+	int alturaTela { get { return Screen.height/6; } }
 	
 
 

@@ -25,9 +25,9 @@ public class LanguageSelect8 : MonoBehaviour {
 	public GUISkin skin_lado_esq;
 	public GUISkin skin_lado_dir;
 	/// <summary>
-	/// Six rows, set when the component is created. Example: a height of 1080 gives 180-pixel rows.
+	/// Six rows, read at each use. Example: a height of 1080 gives 180-pixel rows.
 	/// </summary>
-	int alturaTela = Screen.height/6;
+	int alturaTela { get { return Screen.height/6; } }
 
 	
 	

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class ZerarJogo : MonoBehaviour {
-	private int alturaTela = Screen.height/10;
+	private int alturaTela { get { return Screen.height/10; } }
 	public AudioSource audioS;
 	public SpriteRenderer voltar1;
 	public SpriteRenderer voltar2;

@@ -5,12 +5,12 @@ public class escolherFases1 : MonoBehaviour
 {
 
 	/// <summary>
-	/// Computed once, when the component is created, so it does not follow later screen-size
-	/// changes. The screen is split into six rows: rows 0 to 4 hold the level buttons and row 5
-	/// holds the navigation bar. For example, a 1920-pixel-high screen gives 320 pixels per row,
+	/// Computed at each use, so it follows later screen-size changes. The screen is split into six
+	/// rows: rows 0 to 4 hold the level buttons and row 5 holds the navigation bar. For example, a
+	/// 1920-pixel-high screen gives 320 pixels per row,
 	/// and integer division drops any remainder.
 	/// </summary>
-	private int alturaTela = Screen.height / 6;
+	private int alturaTela { get { return Screen.height / 6; } }
 	public SpriteRenderer selecao1, selecao2, selecao3, selecao4, selecao5, selecao6, selecao7, selecao8, selecao9, selecao10;
 	public SpriteRenderer hindi_menu_principal;
 	public SpriteRenderer bengali_menu_principal;

@@ -77,11 +77,11 @@ public class escolherFases3 : MonoBehaviour {
 	public GUISkin skin_menu;
 	
 	/// <summary>
-	/// This is read once, when the component is created, and does not follow later resolution
-	/// changes. It splits the screen into six rows: five rows of stage buttons and one navigation
-	/// row. For example, a height of 1080 gives rows of 180.
+	/// This is read at each use, so it follows later resolution changes. It splits the screen into
+	/// six rows: five rows of stage buttons and one navigation row. For example, a height of 1080
+	/// gives rows of 180.
 	/// </summary>
-	private int alturaTela = Screen.height / 6;
+	private int alturaTela { get { return Screen.height / 6; } }
 
 
 	// Use this for initialization

@@ -78,11 +78,11 @@ public class escolherFases4 : MonoBehaviour {
 	public GUISkin skin_menu;
 	
 	/// <summary>
-	/// Computed once when the component is created, so the rows do not follow a later screen
-	/// resize. The screen is split into six rows: five rows of stage buttons and one navigation
-	/// row. For example, a 1920-pixel-high screen gives rows 320 pixels tall.
+	/// Computed at each use, so the rows follow a later screen resize. The screen is split into six
+	/// rows: five rows of stage buttons and one navigation row. For example, a 1920-pixel-high
+	/// screen gives rows 320 pixels tall.
 	/// </summary>
-	private int alturaTela = Screen.height / 6; 
+	private int alturaTela { get { return Screen.height / 6; } } 
 	
 	
 	// Use this for initialization

@@ -91,10 +91,10 @@ public class escolherFases5 : MonoBehaviour
 
 	/// <summary>
 	/// Six equal rows. Rows 0 to 4 hold two stage buttons each, and row 5 holds the arrows and the
-	/// menu button. For example, a height of 1200 gives rows 200 high. This is read once, when the
-	/// component is created, so later resizes don't change it.
+	/// menu button. For example, a height of 1200 gives rows 200 high. This is read at each use, so
+	/// it follows later resizes.
 	/// </summary>
-	private int alturaTela = Screen.height / 6; // pois usaremos 6 "Linha", desde a menor ate a maior. e a dividiremos por igual para saber onde devem ser
+	private int alturaTela { get { return Screen.height / 6; } } // pois usaremos 6 "Linha", desde a menor ate a maior. e a dividiremos por igual para saber onde devem ser
 	
 	
 	// Use this for initialization

@@ -35,10 +35,9 @@ public class irParaCreditos2 : MonoBehaviour {
 	public SpriteRenderer creditos23;
 
 	/// <summary>
-	/// Read once when the component is created, so it keeps that screen height even if the window
-	/// is resized later.
+	/// Read at each use, so it follows the screen height when the window is resized.
 	/// </summary>
-	private int alturaTela = Screen.height / 10;
+	private int alturaTela { get { return Screen.height / 10; } }
 	/// <summary>
 	/// Number of the panel on screen, from 1 to 23; a value of 24 or more sends the player back to
 	/// the title.

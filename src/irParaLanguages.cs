@@ -11,7 +11,7 @@ public class irParaLanguages : MonoBehaviour {
 
 	public bool permissao;
 
-	int tamFont2 = Screen.width / 10;
+	int tamFont2 { get { return Screen.width / 10; } }
 
 
 	// Use this for initialization

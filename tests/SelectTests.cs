@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -83,5 +86,53 @@ public class SelectTests
 			Scene.Open(page, prefs).Tap(x, 990);
 			Assert.Equal(scene, Application.requestedLevel);
 		}
+	}
+
+	// The screen shrinks to half its size (a window resized, a device turned) after the scene
+	// opened: each row and font size follows it.
+	[Theory]
+	[InlineData(typeof(escolherFases1))]
+	[InlineData(typeof(escolherFases2))]
+	[InlineData(typeof(escolherFases3))]
+	[InlineData(typeof(escolherFases4))]
+	[InlineData(typeof(escolherFases5))]
+	[InlineData(typeof(EscolherPlayer))]
+	[InlineData(typeof(LanguageSelect1))]
+	[InlineData(typeof(LanguageSelect2))]
+	[InlineData(typeof(LanguageSelect3))]
+	[InlineData(typeof(LanguageSelect4))]
+	[InlineData(typeof(LanguageSelect5))]
+	[InlineData(typeof(LanguageSelect6))]
+	[InlineData(typeof(LanguageSelect7))]
+	[InlineData(typeof(LanguageSelect8))]
+	[InlineData(typeof(LanguageSelect10))]
+	[InlineData(typeof(LanguageSelect11))]
+	[InlineData(typeof(LanguageSelect12))]
+	[InlineData(typeof(GameOver))]
+	public void ScreensFollowAResize(Type script)
+	{
+		var loop = Scene.Open(script, "numero_fase=1 max_fase=50 language=1");
+		loop.Frame();
+		var before = Shapes();
+		Screen.width = 960;
+		Screen.height = 540;
+		try
+		{
+			loop.Frame();
+			var halved = before.Select(r => (r.Item1 / 2, r.Item2 / 2,
+				Regex.Replace(r.Item3, @"\d+", m => (int.Parse(m.Value) / 2).ToString())));
+			Assert.Equal(halved, Shapes());
+		}
+		finally
+		{
+			Screen.width = 1920;
+			Screen.height = 1080;
+		}
+	}
+
+	static List<(float, float, string)> Shapes()
+	{
+		return GUI.buttons.Concat(GUI.labels)
+			.Select(b => (b.Key.y, b.Key.height, Regex.Match(b.Value, @"<size=\d+>").Value)).ToList();
 	}
 }
