@@ -447,21 +447,21 @@ public class StartGameBACKUP : MonoBehaviour {
 		
 		
 		// ************* BEGIN TRADUCAO ***************//
-		string continue_游戏 = "CONTINUE";
-		string selecionar_nivel_游戏 = "CHOOSE LEVEL";
-		string play_新游戏 = "NEW GAME";
-		string credits_点 = "CREDITS";
-		string musica_音樂 = "MUSIC";
-		string quit_離開遊戲 = "QUIT GAME";
+		string txt_botao_continuar = "CONTINUE";
+		string txt_botao_escolher_nivel = "CHOOSE LEVEL";
+		string txt_botao_novo_jogo = "NEW GAME";
+		string txt_botao_creditos = "CREDITS";
+		string txt_botao_musica = "MUSIC";
+		string txt_botao_sair_do_jogo = "QUIT GAME";
 		
 		// The level number shown in the continue label. Many cases below choose a different
 		// phrasing for particular level numbers.
 		int numero_fase_atual = PlayerPrefs.GetInt ("numero_fase");
-		int main_menu_tradução = PlayerPrefs.GetInt ("language");
+		int language = PlayerPrefs.GetInt ("language");
 		
 		Debug.Log ("traduzindo...");
 		
-		switch (main_menu_tradução) 
+		switch (language) 
 		{
 			
 			
@@ -470,12 +470,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 1:
 			Debug.Log ("language = ingles");
 			
-			continue_游戏 = "Continue Level " + numero_fase_atual;
-			selecionar_nivel_游戏 = "Choose Level";
-			play_新游戏 = "New Game";
-			credits_点 = "Credits";
-			musica_音樂 = "Music";
-			quit_離開遊戲 = "Quit Game";
+			txt_botao_continuar = "Continue Level " + numero_fase_atual;
+			txt_botao_escolher_nivel = "Choose Level";
+			txt_botao_novo_jogo = "New Game";
+			txt_botao_creditos = "Credits";
+			txt_botao_musica = "Music";
+			txt_botao_sair_do_jogo = "Quit Game";
 			break;
 			
 			
@@ -484,12 +484,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 2:
 			Debug.Log ("language = portuges");
 			
-			continue_游戏 = "Continuar Fase " + numero_fase_atual;
-			selecionar_nivel_游戏 = "Escolher Fase" ;
-			play_新游戏 = "Iniciar Novo Jogo";
-			credits_点 = "Créditos";
-			musica_音樂 = "Música";
-			quit_離開遊戲 = "Sair do Jogo";
+			txt_botao_continuar = "Continuar Fase " + numero_fase_atual;
+			txt_botao_escolher_nivel = "Escolher Fase" ;
+			txt_botao_novo_jogo = "Iniciar Novo Jogo";
+			txt_botao_creditos = "Créditos";
+			txt_botao_musica = "Música";
+			txt_botao_sair_do_jogo = "Sair do Jogo";
 			break;
 			
 			
@@ -504,33 +504,33 @@ public class StartGameBACKUP : MonoBehaviour {
 			// generic form at the end.
 			if ((numero_fase_atual == 5) || (numero_fase_atual == 15) || (numero_fase_atual == 25) || (numero_fase_atual == 30))
 			{				
-				continue_游戏 = "продолжить уровня "+ numero_fase_atual;
+				txt_botao_continuar = "продолжить уровня "+ numero_fase_atual;
 			}
 			else if ((numero_fase_atual == 7) || (numero_fase_atual == 9) || (numero_fase_atual == 12) || (numero_fase_atual == 14) || (numero_fase_atual == 19) || (numero_fase_atual == 23) 
 			         || (numero_fase_atual == 27) || (numero_fase_atual == 29))
 			{
-				continue_游戏 = "продолжить "+ numero_fase_atual + " уровень";
+				txt_botao_continuar = "продолжить "+ numero_fase_atual + " уровень";
 			}
 			else if((numero_fase_atual == 8))
 			{
-				continue_游戏 = "продолжить "+ numero_fase_atual + " уровня";
+				txt_botao_continuar = "продолжить "+ numero_fase_atual + " уровня";
 			}
 				
 			else if((numero_fase_atual == 40))
 			{
-				continue_游戏 = "продолжить "+ numero_fase_atual + "-го уровня";
+				txt_botao_continuar = "продолжить "+ numero_fase_atual + "-го уровня";
 			}		
 			
 			else
 			{
-				continue_游戏 = "продолжить уровень " + numero_fase_atual;
+				txt_botao_continuar = "продолжить уровень " + numero_fase_atual;
 			}
 			
-			selecionar_nivel_游戏 = "Выберите уровень";
-			play_新游戏 = "Новая игра";
-			credits_点 = "кредиты";
-			musica_音樂 = "Музыка";
-			quit_離開遊戲 = "Выйти из игры";
+			txt_botao_escolher_nivel = "Выберите уровень";
+			txt_botao_novo_jogo = "Новая игра";
+			txt_botao_creditos = "кредиты";
+			txt_botao_musica = "Музыка";
+			txt_botao_sair_do_jogo = "Выйти из игры";
 			break;	
 			
 			
@@ -545,7 +545,7 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			// Hindi labels are images. Text is cleared so only the sprites show, and for the
 			// listed levels the continue text stays empty.
-			continue_游戏 = string.Empty;
+			txt_botao_continuar = string.Empty;
 			if(numero_fase_atual == 2)
 			{
 				hindi_prefixo_selecionar_nivel_1.enabled = true;
@@ -575,7 +575,7 @@ public class StartGameBACKUP : MonoBehaviour {
 				hindi_prefixo_selecionar_nivel_7.enabled = true;
 				// Leading spaces push the number to the right of the pre-drawn prefix sprite.
 				// Changing the padding moves the number against the image.
-				continue_游戏 = "                         " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                         " + numero_fase_atual + string.Empty;
 			}
 			
 			hindi_escolher_nivel.enabled = true;
@@ -590,11 +590,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			hindi_musica.enabled = true;
 			hindi_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -610,23 +610,23 @@ public class StartGameBACKUP : MonoBehaviour {
 			if((numero_fase_atual>=1 && numero_fase_atual<=6)
 			   || (numero_fase_atual==10) || (numero_fase_atual==12) || (numero_fase_atual==13) || (numero_fase_atual==15) || (numero_fase_atual==16) || (numero_fase_atual==20) || (numero_fase_atual==25) || (numero_fase_atual==30) || (numero_fase_atual==40) || (numero_fase_atual==50) )
 			{
-				continue_游戏 = "continuará el nivel " + numero_fase_atual;
+				txt_botao_continuar = "continuará el nivel " + numero_fase_atual;
 			}
 			else if((numero_fase_atual>=7  && numero_fase_atual<=9) || (numero_fase_atual==11)	|| (numero_fase_atual==14)|| (numero_fase_atual>=17  && numero_fase_atual<=19) || (numero_fase_atual>=21  && numero_fase_atual<=24)
 			        || (numero_fase_atual>=26  && numero_fase_atual<=29)					 || (numero_fase_atual==31)	|| (numero_fase_atual==32) )
 			{
-				continue_游戏 = "continuar nivel " + numero_fase_atual;
+				txt_botao_continuar = "continuar nivel " + numero_fase_atual;
 			}
 			
 			else
 			{
-				continue_游戏 = "continuar nivel " + numero_fase_atual;
+				txt_botao_continuar = "continuar nivel " + numero_fase_atual;
 			}
-			selecionar_nivel_游戏 = "Seleccionar Nivel";
-			play_新游戏 = "Nuevo juego";
-			credits_点 = "Créditos";
-			musica_音樂 = "Música";
-			quit_離開遊戲 = "Salir del juego";
+			txt_botao_escolher_nivel = "Seleccionar Nivel";
+			txt_botao_novo_jogo = "Nuevo juego";
+			txt_botao_creditos = "Créditos";
+			txt_botao_musica = "Música";
+			txt_botao_sair_do_jogo = "Salir del juego";
 			
 			break;
 			
@@ -645,33 +645,33 @@ public class StartGameBACKUP : MonoBehaviour {
 			if((numero_fase_atual ==1) || (numero_fase_atual ==2) || (numero_fase_atual ==6))
 			{
 				string  PorContinuar = ArabicFixer.Fix(" مواصلة المستوى");
-				continue_游戏 = string.Empty + numero_fase_atual +" "+ PorContinuar;
+				txt_botao_continuar = string.Empty + numero_fase_atual +" "+ PorContinuar;
 			}
 			else if ( (numero_fase_atual>=3 && numero_fase_atual<=5) || (numero_fase_atual>=7 && numero_fase_atual<=9))
 			{
 				string  PorContinuar = ArabicFixer.Fix(" مواصلة مستوى");
-				continue_游戏 = string.Empty + numero_fase_atual +" "+ PorContinuar;
+				txt_botao_continuar = string.Empty + numero_fase_atual +" "+ PorContinuar;
 			}
 			else
 			{
 				string PorContinuar = ArabicFixer.Fix(" يستمر مستوى");
-				continue_游戏 = string.Empty + numero_fase_atual +" "+PorContinuar;
+				txt_botao_continuar = string.Empty + numero_fase_atual +" "+PorContinuar;
 			}
 			
 			string PorSelecionar = ArabicFixer.Fix("اختيار المستوى");
-			selecionar_nivel_游戏 = string.Empty + PorSelecionar;
+			txt_botao_escolher_nivel = string.Empty + PorSelecionar;
 			
 			string PorNovo = ArabicFixer.Fix("لعبة جديدة");
-			play_新游戏 = string.Empty + PorNovo;
+			txt_botao_novo_jogo = string.Empty + PorNovo;
 			
 			string PorCreditos = ArabicFixer.Fix("الاعتمادات");
-			credits_点 = string.Empty + PorCreditos;
+			txt_botao_creditos = string.Empty + PorCreditos;
 			
 			string Pormusica = ArabicFixer.Fix("موسيقى");
-			musica_音樂 = string.Empty +Pormusica;
+			txt_botao_musica = string.Empty +Pormusica;
 			
 			string PorQuit = ArabicFixer.Fix("اخرج من اللعبة");
-			quit_離開遊戲 = string.Empty + PorQuit;
+			txt_botao_sair_do_jogo = string.Empty + PorQuit;
 			
 			break;
 			
@@ -685,26 +685,26 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if ((numero_fase_atual == 3) || (numero_fase_atual == 4) || (numero_fase_atual == 7) || (numero_fase_atual == 9))
 			{
-				continue_游戏 = "持續" + numero_fase_atual + "級";
+				txt_botao_continuar = "持續" + numero_fase_atual + "級";
 			}
 			else if ((numero_fase_atual == 5) || (numero_fase_atual == 6))
 			{
-				continue_游戏 = "繼續第" + numero_fase_atual + "級";
+				txt_botao_continuar = "繼續第" + numero_fase_atual + "級";
 			}
 			else if((numero_fase_atual == 34))
 			{
-				continue_游戏 = "繼續級別" + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "繼續級別" + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "繼續" + numero_fase_atual + "級";
+				txt_botao_continuar = "繼續" + numero_fase_atual + "級";
 			}
 			
-			selecionar_nivel_游戏 = "选择级别";
-			play_新游戏 = "新游戏";
-			credits_点 = "积分";
-			musica_音樂 = "音乐";
-			quit_離開遊戲 = "退出游戏";
+			txt_botao_escolher_nivel = "选择级别";
+			txt_botao_novo_jogo = "新游戏";
+			txt_botao_creditos = "积分";
+			txt_botao_musica = "音乐";
+			txt_botao_sair_do_jogo = "退出游戏";
 			break;
 			
 			
@@ -717,18 +717,18 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language= japones");
 			if((numero_fase_atual == 1) || (numero_fase_atual == 3) || (numero_fase_atual == 4))
 			{
-				continue_游戏 = "レベル" + numero_fase_atual + "を継続";
+				txt_botao_continuar = "レベル" + numero_fase_atual + "を継続";
 			}
 			else
 			{
-				continue_游戏 = "レベル" + numero_fase_atual + "を続けます";
+				txt_botao_continuar = "レベル" + numero_fase_atual + "を続けます";
 			}
 			
-			selecionar_nivel_游戏 = "レベルを選択します。";
-			play_新游戏 = "新しいゲーム";
-			credits_点 = "クレジット";
-			musica_音樂 = "音楽";
-			quit_離開遊戲 = "ゲームをやめる";
+			txt_botao_escolher_nivel = "レベルを選択します。";
+			txt_botao_novo_jogo = "新しいゲーム";
+			txt_botao_creditos = "クレジット";
+			txt_botao_musica = "音楽";
+			txt_botao_sair_do_jogo = "ゲームをやめる";
 			break;
 			
 			
@@ -741,18 +741,18 @@ public class StartGameBACKUP : MonoBehaviour {
 			if((numero_fase_atual>=1 && numero_fase_atual<=3) || numero_fase_atual==32 || numero_fase_atual==33 || numero_fase_atual==36 || numero_fase_atual==38 || numero_fase_atual==39 
 			  || numero_fase_atual==43 || numero_fase_atual>=45 && numero_fase_atual<=47 || numero_fase_atual == 49)
 			{
-				continue_游戏 = "continuera de niveau " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "continuera de niveau " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "continuer niveau " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "continuer niveau " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "Choisissez Level";
-			play_新游戏 = "Nouveau jeu";
-			credits_点 = "Crédits";
-			musica_音樂 = "La musique";
-			quit_離開遊戲 = "Quitter le jeu";
+			txt_botao_escolher_nivel = "Choisissez Level";
+			txt_botao_novo_jogo = "Nouveau jeu";
+			txt_botao_creditos = "Crédits";
+			txt_botao_musica = "La musique";
+			txt_botao_sair_do_jogo = "Quitter le jeu";
 			break;
 			
 			
@@ -761,7 +761,7 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 10:
 				Debug.Log ("language= bengales");
 				
-				continue_游戏 = string.Empty;
+				txt_botao_continuar = string.Empty;
 				if(numero_fase_atual == 2)
 				{
 					bengali_prefixo_selecionar_nivel_1.enabled = true;
@@ -773,7 +773,7 @@ public class StartGameBACKUP : MonoBehaviour {
 				else
 				{
 					bengali_prefixo_selecionar_nivel_3.enabled = true;
-					continue_游戏 = "                         " + numero_fase_atual + string.Empty;
+					txt_botao_continuar = "                         " + numero_fase_atual + string.Empty;
 				}
 				bengali_escolher_nivel.enabled = true;
 				if(permissao)
@@ -785,11 +785,11 @@ public class StartGameBACKUP : MonoBehaviour {
 				bengali_musica.enabled = true;
 				bengali_sair_do_jogo.enabled = true;
 				
-				selecionar_nivel_游戏 = string.Empty;
-				play_新游戏 = string.Empty;
-				credits_点 = string.Empty;
-				musica_音樂 = string.Empty;
-				quit_離開遊戲 = string.Empty;
+				txt_botao_escolher_nivel = string.Empty;
+				txt_botao_novo_jogo = string.Empty;
+				txt_botao_creditos = string.Empty;
+				txt_botao_musica = string.Empty;
+				txt_botao_sair_do_jogo = string.Empty;
 				break;
 			
 			
@@ -801,24 +801,24 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if((numero_fase_atual == 2))
 			{
-				continue_游戏 = "Weiter Ebene " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Weiter Ebene " + numero_fase_atual + string.Empty;
 			}
 			
 			else if ((numero_fase_atual == 20) || (numero_fase_atual == 42))
 			{
-				continue_游戏 = "Weiter Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Weiter Level " + numero_fase_atual + string.Empty;
 			}
 			
 			else
 			{
-				continue_游戏 = "Weiter Stufe  " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Weiter Stufe  " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "Wähle Pegel";
-			play_新游戏 = "Neues Spiel";
-			credits_点 = "Kredit";
-			musica_音樂 = "Musik";
-			quit_離開遊戲 = "Spiel verlassen";
+			txt_botao_escolher_nivel = "Wähle Pegel";
+			txt_botao_novo_jogo = "Neues Spiel";
+			txt_botao_creditos = "Kredit";
+			txt_botao_musica = "Musik";
+			txt_botao_sair_do_jogo = "Spiel verlassen";
 			
 			break;
 			
@@ -827,12 +827,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 12:
 			Debug.Log ("language= italiano");
-			continue_游戏 = "Continuare Livello " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Scegliete Livello";
-			play_新游戏 = "Nuovo gioco";
-			credits_点 = "Credito";
-			musica_音樂 = "Musica";
-			quit_離開遊戲 = "Abbandonare il gioco";
+			txt_botao_continuar = "Continuare Livello " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Scegliete Livello";
+			txt_botao_novo_jogo = "Nuovo gioco";
+			txt_botao_creditos = "Credito";
+			txt_botao_musica = "Musica";
+			txt_botao_sair_do_jogo = "Abbandonare il gioco";
 			break;
 
 
@@ -843,36 +843,36 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if((numero_fase_atual == 1) || (numero_fase_atual == 3) || (numero_fase_atual == 8))
 			{
-				continue_游戏 = "레벨 " + numero_fase_atual + "을 계속";
+				txt_botao_continuar = "레벨 " + numero_fase_atual + "을 계속";
 			}
 			
 			else if((numero_fase_atual == 2) || (numero_fase_atual == 4) || (numero_fase_atual == 5) || (numero_fase_atual == 9))
 			{
-				continue_游戏 = "레벨 " + numero_fase_atual + "를 계속";
+				txt_botao_continuar = "레벨 " + numero_fase_atual + "를 계속";
 			}
 			
 			else if((numero_fase_atual == 13) || (numero_fase_atual == 18) || (numero_fase_atual == 21) || (numero_fase_atual == 25) 
 			        || (numero_fase_atual == 30) || (numero_fase_atual == 33) || (numero_fase_atual == 38) || (numero_fase_atual == 40) 
 			        || (numero_fase_atual == 43) || (numero_fase_atual == 48) || (numero_fase_atual == 50))
 			{
-				continue_游戏 = string.Empty + numero_fase_atual + " 레벨 계속";
+				txt_botao_continuar = string.Empty + numero_fase_atual + " 레벨 계속";
 			}
 			
 			else if(numero_fase_atual == 16)
 			{
-				continue_游戏 = "수준 " + numero_fase_atual + " 계속";
+				txt_botao_continuar = "수준 " + numero_fase_atual + " 계속";
 			}
 			
 			else
 			{
-				continue_游戏 = "레벨 " + numero_fase_atual + " 계속";
+				txt_botao_continuar = "레벨 " + numero_fase_atual + " 계속";
 			}
 			
-			selecionar_nivel_游戏 = "레벨을 선택하세요";
-			play_新游戏 = "새로운 게임";
-			credits_点 = "크레딧";
-			musica_音樂 = "음악";
-			quit_離開遊戲 = "게임을 종료";
+			txt_botao_escolher_nivel = "레벨을 선택하세요";
+			txt_botao_novo_jogo = "새로운 게임";
+			txt_botao_creditos = "크레딧";
+			txt_botao_musica = "음악";
+			txt_botao_sair_do_jogo = "게임을 종료";
 			break;
 			
 			
@@ -883,26 +883,26 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if(numero_fase_atual == 22)
 			{
-				continue_游戏 = "Lanjutkan Lantai " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Lanjutkan Lantai " + numero_fase_atual + string.Empty;
 			}
 			
 			else if((numero_fase_atual>=1  && numero_fase_atual<=6) || (numero_fase_atual == 8) || (numero_fase_atual == 10) || (numero_fase_atual == 15)
 			        || (numero_fase_atual == 16) || (numero_fase_atual == 20) || (numero_fase_atual == 25) || (numero_fase_atual == 30)
 			        || (numero_fase_atual>=40  && numero_fase_atual<=42) || (numero_fase_atual == 50) )
 			{
-				continue_游戏 = "Lanjutkan Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Lanjutkan Level " + numero_fase_atual + string.Empty;
 			}
 			
 			else 
 			{
-				continue_游戏 = "Lanjutkan Tingkat " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Lanjutkan Tingkat " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "Pilih Tingkat";
-			play_新游戏 = "Permainan baru";
-			credits_点 = "kredit";
-			musica_音樂 = "Musik";
-			quit_離開遊戲 = "Keluar dari permainan";
+			txt_botao_escolher_nivel = "Pilih Tingkat";
+			txt_botao_novo_jogo = "Permainan baru";
+			txt_botao_creditos = "kredit";
+			txt_botao_musica = "Musik";
+			txt_botao_sair_do_jogo = "Keluar dari permainan";
 			break;
 			
 			
@@ -910,12 +910,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 15:
 			Debug.Log ("language= malaio");
-			continue_游戏 = "Teruskan tahap " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "pilih Level";
-			play_新游戏 = "Permainan baru";
-			credits_点 = "kredit";
-			musica_音樂 = "Muzik";
-			quit_離開遊戲 = "quit Permainan";
+			txt_botao_continuar = "Teruskan tahap " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "pilih Level";
+			txt_botao_novo_jogo = "Permainan baru";
+			txt_botao_creditos = "kredit";
+			txt_botao_musica = "Muzik";
+			txt_botao_sair_do_jogo = "quit Permainan";
 			break;
 			
 			
@@ -925,18 +925,18 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language= javanes");
 			if (numero_fase_atual == 16 || numero_fase_atual == 36 )
 			{
-				continue_游戏 = "Terus level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Terus level " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Terus tingkat " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Terus tingkat " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "Pilih Level";
-			play_新游戏 = "Game New";
-			credits_点 = "Credits";
-			musica_音樂 = "music";
-			quit_離開遊戲 = "metu Game";
+			txt_botao_escolher_nivel = "Pilih Level";
+			txt_botao_novo_jogo = "Game New";
+			txt_botao_creditos = "Credits";
+			txt_botao_musica = "music";
+			txt_botao_sair_do_jogo = "metu Game";
 			break;
 			
 			
@@ -945,7 +945,7 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 17:
 			// Trailing spaces place the number to the left of the Persian prefix sprite.
 			Debug.Log ("language=persa-ira - OK");
-			continue_游戏 = string.Empty + numero_fase_atual + "                               ";
+			txt_botao_continuar = string.Empty + numero_fase_atual + "                               ";
 			persa_prefixo_selecionar_nivel_1.enabled = true;
 			
 			persa_escolher_nivel.enabled = true;
@@ -958,11 +958,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			persa_musica.enabled = true;
 			persa_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -973,26 +973,26 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=tailandes - tailandia");
 			if((numero_fase_atual == 3) || (numero_fase_atual == 4))
 			{
-				continue_游戏 = "ยังคงระดับที่ " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "ยังคงระดับที่ " + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual == 5) || (numero_fase_atual == 20) || (numero_fase_atual == 40) || (numero_fase_atual == 50))
 			{
-				continue_游戏 = "ดำเนินการต่อเลเวล "+ numero_fase_atual + string.Empty;
+				txt_botao_continuar = "ดำเนินการต่อเลเวล "+ numero_fase_atual + string.Empty;
 			}
 			else if(numero_fase_atual == 15)
 			{
-				continue_游戏 = "ดำเนินการต่อ "+ numero_fase_atual +" ระดับ";
+				txt_botao_continuar = "ดำเนินการต่อ "+ numero_fase_atual +" ระดับ";
 			}
 			else
 			{
-				continue_游戏 = "ยังคงระดับ "+ numero_fase_atual + string.Empty;
+				txt_botao_continuar = "ยังคงระดับ "+ numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "เลือกระดับ";
-			play_新游戏 = "เกมส์ใหม่";
-			credits_点 = "เครดิต";
-			musica_音樂 = "เพลง";
-			quit_離開遊戲 = "ออกจากเกม";
+			txt_botao_escolher_nivel = "เลือกระดับ";
+			txt_botao_novo_jogo = "เกมส์ใหม่";
+			txt_botao_creditos = "เครดิต";
+			txt_botao_musica = "เพลง";
+			txt_botao_sair_do_jogo = "ออกจากเกม";
 			break;
 			
 			
@@ -1003,17 +1003,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if(numero_fase_atual>=1 && numero_fase_atual<=9)
 			{
-				continue_游戏 = "Kontynuuj poziom " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Kontynuuj poziom " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Kontynuuj Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Kontynuuj Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Wybierz poziom";
-			play_新游戏 = "Nowa gra";
-			credits_点 = "Kredyty";
-			musica_音樂 = "Muzyka";
-			quit_離開遊戲 = "Zakończyć grę";
+			txt_botao_escolher_nivel = "Wybierz poziom";
+			txt_botao_novo_jogo = "Nowa gra";
+			txt_botao_creditos = "Kredyty";
+			txt_botao_musica = "Muzyka";
+			txt_botao_sair_do_jogo = "Zakończyć grę";
 			break;
 			
 			
@@ -1023,19 +1023,19 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=holandes - paises baixos - holanda");
 			if((numero_fase_atual == 1) || (numero_fase_atual == 4) || (numero_fase_atual == 6) )
 			{
-				continue_游戏 = "Doorgaan Niveau " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Doorgaan Niveau " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Doorgaan Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Doorgaan Level " + numero_fase_atual + string.Empty;
 			}
 			
 			
-			selecionar_nivel_游戏 = "Kies Level";
-			play_新游戏 = "Start het spel";
-			credits_点 = "credits";
-			musica_音樂 = "Muziek";
-			quit_離開遊戲 = "Quit Game";
+			txt_botao_escolher_nivel = "Kies Level";
+			txt_botao_novo_jogo = "Start het spel";
+			txt_botao_creditos = "credits";
+			txt_botao_musica = "Muziek";
+			txt_botao_sair_do_jogo = "Quit Game";
 			break;
 			
 			
@@ -1046,22 +1046,22 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if((numero_fase_atual == 3) || (numero_fase_atual == 4) || (numero_fase_atual == 6) || (numero_fase_atual == 8) )
 			{
-				continue_游戏 = "Fortsätt Nivå " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsätt Nivå " + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual == 5) || (numero_fase_atual == 7) || (numero_fase_atual == 10) || (numero_fase_atual == 17)
 			        || (numero_fase_atual == 30) || (numero_fase_atual == 41) || (numero_fase_atual == 42) || (numero_fase_atual == 50) )
 			{
-				continue_游戏 = "Fortsätt Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsätt Level " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Fortsätta Nivå " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsätta Nivå " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Välj Nivå";
-			play_新游戏 = "Nytt spel";
-			credits_点 = "krediter";
-			musica_音樂 = "Musik";
-			quit_離開遊戲 = "Avsluta spelet";
+			txt_botao_escolher_nivel = "Välj Nivå";
+			txt_botao_novo_jogo = "Nytt spel";
+			txt_botao_creditos = "krediter";
+			txt_botao_musica = "Musik";
+			txt_botao_sair_do_jogo = "Avsluta spelet";
 			break;
 			
 			
@@ -1074,17 +1074,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			   || (numero_fase_atual == 19) || (numero_fase_atual == 20) || (numero_fase_atual == 22) 
 			   || (numero_fase_atual >= 26 && numero_fase_atual <= 32) || numero_fase_atual == 36 || numero_fase_atual == 43 )
 			{
-				continue_游戏 = "Jatka Taso " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Jatka Taso " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Jatka Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Jatka Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "valitse taso";
-			play_新游戏 = "Aloita peli";
-			credits_点 = "Laajuus";
-			musica_音樂 = "musiikki";
-			quit_離開遊戲 = "Lopeta peli";
+			txt_botao_escolher_nivel = "valitse taso";
+			txt_botao_novo_jogo = "Aloita peli";
+			txt_botao_creditos = "Laajuus";
+			txt_botao_musica = "musiikki";
+			txt_botao_sair_do_jogo = "Lopeta peli";
 			
 			break;
 			
@@ -1096,21 +1096,21 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if(numero_fase_atual == 40)
 			{
-				continue_游戏 = "Fortsett nivå "  + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsett nivå "  + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual == 10) || (numero_fase_atual == 30) || (numero_fase_atual == 42) )
 			{
-				continue_游戏 = "Fortsett Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsett Level " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Fortsett Nivå "  + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsett Nivå "  + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Velg NIVA";
-			play_新游戏 = "Start spill";
-			credits_点 = "studiepoeng";
-			musica_音樂 = "Musikk";
-			quit_離開遊戲 = "Avslutt spillet";
+			txt_botao_escolher_nivel = "Velg NIVA";
+			txt_botao_novo_jogo = "Start spill";
+			txt_botao_creditos = "studiepoeng";
+			txt_botao_musica = "Musikk";
+			txt_botao_sair_do_jogo = "Avslutt spillet";
 			
 			break;
 			
@@ -1121,21 +1121,21 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=ucraniano - ucrania");
 			if(numero_fase_atual == 16)
 			{
-				continue_游戏 = "Продовжити рівень " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Продовжити рівень " + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual == 14) || (numero_fase_atual == 26) || (numero_fase_atual == 27) )
 			{
-				continue_游戏 = "Продовжити "   + numero_fase_atual + " Рівень";
+				txt_botao_continuar = "Продовжити "   + numero_fase_atual + " Рівень";
 			}
 			else 
 			{
-				continue_游戏 = "Продовжити Рівень " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Продовжити Рівень " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Виберіть рівень";
-			play_新游戏 = "Почни гру";
-			credits_点 = "кредити";
-			musica_音樂 = "музика";
-			quit_離開遊戲 = "вийти з гри";
+			txt_botao_escolher_nivel = "Виберіть рівень";
+			txt_botao_novo_jogo = "Почни гру";
+			txt_botao_creditos = "кредити";
+			txt_botao_musica = "музика";
+			txt_botao_sair_do_jogo = "вийти з гри";
 			
 			break;
 			
@@ -1148,17 +1148,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			   || (numero_fase_atual == 30) || (numero_fase_atual == 34) || (numero_fase_atual == 37) || (numero_fase_atual == 40)
 			   || (numero_fase_atual == 42) || (numero_fase_atual == 50) )
 			{
-				continue_游戏 = "Level " + numero_fase_atual + " Devam";
+				txt_botao_continuar = "Level " + numero_fase_atual + " Devam";
 			}
 			else
 			{
-				continue_游戏 = "Seviye " + numero_fase_atual + " Devam";
+				txt_botao_continuar = "Seviye " + numero_fase_atual + " Devam";
 			}
-			selecionar_nivel_游戏 = "Seviye seç";
-			play_新游戏 = "Oyunu başlatmak";
-			credits_点 = "Kredi";
-			musica_音樂 = "Müzik";
-			quit_離開遊戲 = "Oyundan çık";
+			txt_botao_escolher_nivel = "Seviye seç";
+			txt_botao_novo_jogo = "Oyunu başlatmak";
+			txt_botao_creditos = "Kredi";
+			txt_botao_musica = "Müzik";
+			txt_botao_sair_do_jogo = "Oyundan çık";
 			
 			break;
 			
@@ -1169,7 +1169,7 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=vietnamita - vietna");
 			if(numero_fase_atual == 16)
 			{
-				continue_游戏 = "Tiếp tục cấp " + numero_fase_atual;
+				txt_botao_continuar = "Tiếp tục cấp " + numero_fase_atual;
 			}
 			
 			else if((numero_fase_atual == 12) || (numero_fase_atual == 15) || (numero_fase_atual == 19) || (numero_fase_atual == 23) 
@@ -1177,18 +1177,18 @@ public class StartGameBACKUP : MonoBehaviour {
 			        || (numero_fase_atual == 34) || (numero_fase_atual == 37) || (numero_fase_atual == 38) || (numero_fase_atual == 40)
 			        || (numero_fase_atual == 44) || (numero_fase_atual == 49) || (numero_fase_atual == 50))
 			{
-				continue_游戏 = "Tiếp tục Level " + numero_fase_atual;
+				txt_botao_continuar = "Tiếp tục Level " + numero_fase_atual;
 			}
 			
 			else 
 			{
-				continue_游戏 = "Tiếp tục Cấp " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Tiếp tục Cấp " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Chọn cấp";
-			play_新游戏 = "Bắt đầu trò chơi";
-			credits_点 = "Tín dụng";
-			musica_音樂 = "Âm nhạc";
-			quit_離開遊戲 = "Thoát khỏi trò chơi";
+			txt_botao_escolher_nivel = "Chọn cấp";
+			txt_botao_novo_jogo = "Bắt đầu trò chơi";
+			txt_botao_creditos = "Tín dụng";
+			txt_botao_musica = "Âm nhạc";
+			txt_botao_sair_do_jogo = "Thoát khỏi trò chơi";
 			
 			break;
 			
@@ -1199,23 +1199,23 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=hungaro - hungria");
 			if(numero_fase_atual == 2)
 			{
-				continue_游戏 = "Folytatás a "+ numero_fase_atual +". szintű";
+				txt_botao_continuar = "Folytatás a "+ numero_fase_atual +". szintű";
 			}
 			else if((numero_fase_atual == 1) || (numero_fase_atual>=4 && numero_fase_atual<=12) || (numero_fase_atual == 14) || (numero_fase_atual == 15)
 			        || (numero_fase_atual == 17) || (numero_fase_atual == 19) || (numero_fase_atual == 22) || (numero_fase_atual == 29)
 			        || (numero_fase_atual == 32) || (numero_fase_atual == 35) || (numero_fase_atual == 41) || (numero_fase_atual == 49) )
 			{
-				continue_游戏 =  "Folytatás "  + numero_fase_atual + ". szint";
+				txt_botao_continuar =  "Folytatás "  + numero_fase_atual + ". szint";
 			}
 			else 
 			{
-				continue_游戏 = "Folytatás Level " + numero_fase_atual;
+				txt_botao_continuar = "Folytatás Level " + numero_fase_atual;
 			}
-			selecionar_nivel_游戏 = "Válasszon szint";
-			play_新游戏 = "Új játék";
-			credits_点 = "kredit";
-			musica_音樂 = "Zene";
-			quit_離開遊戲 = "Kilépni a játékból";
+			txt_botao_escolher_nivel = "Válasszon szint";
+			txt_botao_novo_jogo = "Új játék";
+			txt_botao_creditos = "kredit";
+			txt_botao_musica = "Zene";
+			txt_botao_sair_do_jogo = "Kilépni a játékból";
 			break;
 			
 			
@@ -1223,12 +1223,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 28:
 				Debug.Log ("language=esperanto");
-				continue_游戏 = "Daŭrigi Nivelo " + numero_fase_atual;
-				selecionar_nivel_游戏 = "Elektu Nivelo";
-				play_新游戏 = "nova Ludo";
-				credits_点 = "kreditoj";
-				musica_音樂 = "muziko";
-				quit_離開遊戲 = "eliro Ludo";
+				txt_botao_continuar = "Daŭrigi Nivelo " + numero_fase_atual;
+				txt_botao_escolher_nivel = "Elektu Nivelo";
+				txt_botao_novo_jogo = "nova Ludo";
+				txt_botao_creditos = "kreditoj";
+				txt_botao_musica = "muziko";
+				txt_botao_sair_do_jogo = "eliro Ludo";
 				break;
 			
 			//*********Catalão Andorra*********//
@@ -1237,22 +1237,22 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=catalao-andorra");
 			if(numero_fase_atual == 12)
 			{
-				continue_游戏 = "Continuar el nivell " + numero_fase_atual +  string.Empty;
+				txt_botao_continuar = "Continuar el nivell " + numero_fase_atual +  string.Empty;
 			}
 			else if((numero_fase_atual == 11) || (numero_fase_atual == 13) || (numero_fase_atual == 14) || (numero_fase_atual == 23) 
 			        || (numero_fase_atual == 25) || (numero_fase_atual == 32) || (numero_fase_atual>=16 && numero_fase_atual<=18) || (numero_fase_atual == 48))
 			{
-				continue_游戏 = "Continuar nivell " + numero_fase_atual +  string.Empty;
+				txt_botao_continuar = "Continuar nivell " + numero_fase_atual +  string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Continuar Nivell " + numero_fase_atual +  string.Empty;
+				txt_botao_continuar = "Continuar Nivell " + numero_fase_atual +  string.Empty;
 			}
-			selecionar_nivel_游戏 = "seleccionar Nivell";
-			play_新游戏 = "Nou joc";
-			credits_点 = "crèdits";
-			musica_音樂 = "música";
-			quit_離開遊戲 = "sortir del joc";
+			txt_botao_escolher_nivel = "seleccionar Nivell";
+			txt_botao_novo_jogo = "Nou joc";
+			txt_botao_creditos = "crèdits";
+			txt_botao_musica = "música";
+			txt_botao_sair_do_jogo = "sortir del joc";
 			break;
 			
 			
@@ -1262,27 +1262,27 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=romeno-romenia");
 			if(numero_fase_atual == 10)
 			{
-				continue_游戏 = "Continuare Nivel " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continuare Nivel " + numero_fase_atual + string.Empty;
 			}
 			else if(numero_fase_atual == 40)
 			{
-				continue_游戏 = "Continua de nivelul " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continua de nivelul " + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual == 8) ||(numero_fase_atual == 9) ||(numero_fase_atual == 11) )
 			{
-				continue_游戏 = "Continuare nivel " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continuare nivel " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Continuare Nivelul " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continuare Nivelul " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "alege Nivelul";
-			play_新游戏 = "Joc nou";
-			credits_点 = "credite";
+			txt_botao_escolher_nivel = "alege Nivelul";
+			txt_botao_novo_jogo = "Joc nou";
+			txt_botao_creditos = "credite";
 			// The concatenation yields a single word; it builds the same string as one literal
 			// would.
-			musica_音樂 = "Muz"+ "ic"+"ă";
-			quit_離開遊戲 = "Părăsește jocul";
+			txt_botao_musica = "Muz"+ "ic"+"ă";
+			txt_botao_sair_do_jogo = "Părăsește jocul";
 			break;
 			
 			//******suaile - kenia********//
@@ -1292,18 +1292,18 @@ public class StartGameBACKUP : MonoBehaviour {
 			if ( (numero_fase_atual==1)||(numero_fase_atual==2) || (numero_fase_atual == 3) || (numero_fase_atual == 4) || (numero_fase_atual == 5) || (numero_fase_atual == 7) || (numero_fase_atual == 8) 
 			    || (numero_fase_atual == 10) || (numero_fase_atual == 20) || (numero_fase_atual == 25) || (numero_fase_atual == 30))
 			{
-				continue_游戏 = "kuendelea ngazi ya " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "kuendelea ngazi ya " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "kuendelea ngazi " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "kuendelea ngazi " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "kuchagua ngazi";
-			play_新游戏 = "mchezo mpya";
-			credits_点 = "mikopo";
-			musica_音樂 = "muziki";
-			quit_離開遊戲 = "kuacha mchezo";
+			txt_botao_escolher_nivel = "kuchagua ngazi";
+			txt_botao_novo_jogo = "mchezo mpya";
+			txt_botao_creditos = "mikopo";
+			txt_botao_musica = "muziki";
+			txt_botao_sair_do_jogo = "kuacha mchezo";
 
 			break;
 			
@@ -1311,7 +1311,7 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 32:
 			Debug.Log ("language= urdu - paquistao");
-			continue_游戏 = string.Empty;
+			txt_botao_continuar = string.Empty;
 			
 			if(numero_fase_atual == 1)
 			{
@@ -1328,12 +1328,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			else if((numero_fase_atual>=3 && numero_fase_atual<=6) || (numero_fase_atual == 8 ) || (numero_fase_atual == 9))
 			{
 				urdu_prefixo_selecionar_nivel_4.enabled = true;
-				continue_游戏 = string.Empty + numero_fase_atual + "                       ";
+				txt_botao_continuar = string.Empty + numero_fase_atual + "                       ";
 			}
 			else
 			{
 				urdu_prefixo_selecionar_nivel_5.enabled = true;
-				continue_游戏 = "           " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "           " + numero_fase_atual + string.Empty;
 			}
 			urdu_escolher_nivel.enabled = true;
 			if(permissao)
@@ -1345,11 +1345,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			urdu_musica.enabled = true;
 			urdu_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -1359,21 +1359,21 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=chines tradicional");
 			if((numero_fase_atual == 1) || (numero_fase_atual == 2) || (numero_fase_atual == 8) || (numero_fase_atual == 9) || (numero_fase_atual == 31) )
 			{
-				continue_游戏 =  "繼續" + numero_fase_atual + "級";
+				txt_botao_continuar =  "繼續" + numero_fase_atual + "級";
 			}
 			else if((numero_fase_atual>=3 && numero_fase_atual<=7))
 			{
-				continue_游戏 = "繼續第" + numero_fase_atual + "級";
+				txt_botao_continuar = "繼續第" + numero_fase_atual + "級";
 			}
 			else 
 			{
-				continue_游戏 = "繼續等級" + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "繼續等級" + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "選擇級別";
-			play_新游戏 = "新遊戲";
-			credits_点 = "積分";
-			musica_音樂 = "音樂";
-			quit_離開遊戲 = "退出遊戲";
+			txt_botao_escolher_nivel = "選擇級別";
+			txt_botao_novo_jogo = "新遊戲";
+			txt_botao_creditos = "積分";
+			txt_botao_musica = "音樂";
+			txt_botao_sair_do_jogo = "退出遊戲";
 			
 			break;
 			
@@ -1381,12 +1381,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//*******从级********//
 		case 34:
 			Debug.Log ("language = islandes - islandia");
-			continue_游戏 = "Halda áfram Level " +  numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Veldu Level";
-			play_新游戏 = "Nýr leikur";
-			credits_点 = "einingar";
-			musica_音樂 = "tónlist";
-			quit_離開遊戲 = "hætta leikur";
+			txt_botao_continuar = "Halda áfram Level " +  numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Veldu Level";
+			txt_botao_novo_jogo = "Nýr leikur";
+			txt_botao_creditos = "einingar";
+			txt_botao_musica = "tónlist";
+			txt_botao_sair_do_jogo = "hætta leikur";
 			
 			break;
 			
@@ -1396,21 +1396,21 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=servio - servia");
 			if(numero_fase_atual == 4)
 			{
-				continue_游戏 =  "Наставити ниво "+ numero_fase_atual + string.Empty;
+				txt_botao_continuar =  "Наставити ниво "+ numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual>=1 && numero_fase_atual<=3) || (numero_fase_atual>=5 && numero_fase_atual<=7) || (numero_fase_atual == 9) )
 			{
-				continue_游戏 = "Наставити Левел " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Наставити Левел " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Наставити Ниво " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Наставити Ниво " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Изаберите ниво";
-			play_新游戏 = "Нова игра";
-			credits_点 = "Кредити";
-			musica_音樂 = "музика";
-			quit_離開遊戲 = "Куит Гаме";
+			txt_botao_escolher_nivel = "Изаберите ниво";
+			txt_botao_novo_jogo = "Нова игра";
+			txt_botao_creditos = "Кредити";
+			txt_botao_musica = "музика";
+			txt_botao_sair_do_jogo = "Куит Гаме";
 			break;
 			
 			//******africaner - africa do sul********//				
@@ -1419,12 +1419,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			Debug.Log ("language= africaner - africa do sul");
 			
-			continue_游戏 =  "Gaan voort Vlak " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "kies Vlak";
-			play_新游戏 = "Nuwe spel";
-			credits_点 = "krediete";
-			musica_音樂 = "Musiek";
-			quit_離開遊戲 = "ophou spel";
+			txt_botao_continuar =  "Gaan voort Vlak " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "kies Vlak";
+			txt_botao_novo_jogo = "Nuwe spel";
+			txt_botao_creditos = "krediete";
+			txt_botao_musica = "Musiek";
+			txt_botao_sair_do_jogo = "ophou spel";
 			break;
 			
 			//******albanes - albania********//				
@@ -1433,17 +1433,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=albanes - albania");
 			if(numero_fase_atual == 10 || numero_fase_atual ==42)
 			{
-				continue_游戏 = "Vazhdo Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Vazhdo Level " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Vazhdo Niveli " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Vazhdo Niveli " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "zgjidhni Niveli";
-			play_新游戏 = "lojë të re";
-			credits_点 = "kredite";
-			musica_音樂 = "muzikë";
-			quit_離開遊戲 = "lë lojë";
+			txt_botao_escolher_nivel = "zgjidhni Niveli";
+			txt_botao_novo_jogo = "lojë të re";
+			txt_botao_creditos = "kredite";
+			txt_botao_musica = "muzikë";
+			txt_botao_sair_do_jogo = "lë lojë";
 			break;
 			
 			//******croata - croacia********//	
@@ -1452,37 +1452,37 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language=croata - croacia");
 			if(numero_fase_atual == 5)
 			{
-				continue_游戏 = "Nastavak razini od " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak razini od " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 7)
 			{
-				continue_游戏 = "Nastavak razinu " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak razinu " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual>=1 && numero_fase_atual<=3)
 			{
-				continue_游戏 = "Nastavak razini " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak razini " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 4 || numero_fase_atual == 6)
 			{
-				continue_游戏 = "Nastavak razina " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak razina " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual==8 || numero_fase_atual==9)
 			{
-				continue_游戏 = "Nastavak Razina " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak Razina " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Nastavak Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Nastavak Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Odaberite razinu";
-			play_新游戏 = "Nova igra";
-			credits_点 = "Krediti";
-			musica_音樂 = "Glazba";
-			quit_離開遊戲 = "zatvoriti igru";
+			txt_botao_escolher_nivel = "Odaberite razinu";
+			txt_botao_novo_jogo = "Nova igra";
+			txt_botao_creditos = "Krediti";
+			txt_botao_musica = "Glazba";
+			txt_botao_sair_do_jogo = "zatvoriti igru";
 			break;
 			
 			//******ioruba - nigeria********//		
@@ -1491,17 +1491,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("language= ioruba - nigeria");
 			if((numero_fase_atual == 5) || (numero_fase_atual == 9) || (numero_fase_atual == 15))
 			{
-				continue_游戏 = "Tesiwaju Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Tesiwaju Level " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Tesiwaju Ipele " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Tesiwaju Ipele " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "yan Ipele";
-			play_新游戏 = "titun ere";
-			credits_点 = "kirediti";
-			musica_音樂 = "music";
-			quit_離開遊戲 = "olodun-Game";
+			txt_botao_escolher_nivel = "yan Ipele";
+			txt_botao_novo_jogo = "titun ere";
+			txt_botao_creditos = "kirediti";
+			txt_botao_musica = "music";
+			txt_botao_sair_do_jogo = "olodun-Game";
 			break;
 			
 			/*
@@ -1513,17 +1513,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = grego - grecia");
 			if(numero_fase_atual == 1 || numero_fase_atual == 2)
 			{
-				continue_游戏 = "Συνεχίστε Επίπεδο " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Συνεχίστε Επίπεδο " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Συνέχεια Επίπεδο " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Συνέχεια Επίπεδο " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Επιλέξτε Επίπεδο";
-			play_新游戏 = "Νέο παιχνίδι";
-			credits_点 = "Συντελεστές";
-			musica_音樂 = "Μουσική      ";
-			quit_離開遊戲 = "σταματήσουν το παιχνίδι";
+			txt_botao_escolher_nivel = "Επιλέξτε Επίπεδο";
+			txt_botao_novo_jogo = "Νέο παιχνίδι";
+			txt_botao_creditos = "Συντελεστές";
+			txt_botao_musica = "Μουσική      ";
+			txt_botao_sair_do_jogo = "σταματήσουν το παιχνίδι";
 			break;
 			
 			
@@ -1536,17 +1536,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = dinamarques - dinamarca");
 			if(numero_fase_atual == 2)
 			{
-				continue_游戏 = "Fortsæt Niveau " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsæt Niveau " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Fortsæt Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Fortsæt Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Vælg niveau";
-			play_新游戏 = "Nyt spil";
-			credits_点 = "kreditter";
-			musica_音樂 = "Musik";
-			quit_離開遊戲 = "Afslut spil";
+			txt_botao_escolher_nivel = "Vælg niveau";
+			txt_botao_novo_jogo = "Nyt spil";
+			txt_botao_creditos = "kreditter";
+			txt_botao_musica = "Musik";
+			txt_botao_sair_do_jogo = "Afslut spil";
 			break;
 			
 			
@@ -1557,12 +1557,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			*/
 			case 42:
 			Debug.Log ("Language = irlandes - irlanda");
-			continue_游戏 = "leanúint ar aghaidh ar leibhéal " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Roghnaigh Level";
-			play_新游戏 = "Cluiche Nua";
-			credits_点 = "creidmheasanna";
-			musica_音樂 = "Ceol";
-			quit_離開遊戲 = "Scoir Cluiche";
+			txt_botao_continuar = "leanúint ar aghaidh ar leibhéal " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Roghnaigh Level";
+			txt_botao_novo_jogo = "Cluiche Nua";
+			txt_botao_creditos = "creidmheasanna";
+			txt_botao_musica = "Ceol";
+			txt_botao_sair_do_jogo = "Scoir Cluiche";
 			break;
 			
 			/*
@@ -1572,12 +1572,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			*/
 			case 43:
 			Debug.Log ("Language = maori - nova zelandia");
-			continue_游戏 = "Tonu Taumata " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Kōwhiri Taumata";
-			play_新游戏 = "kēmu hou";
-			credits_点 = "Whiwhinga";
-			musica_音樂 = "waiata";
-			quit_離開遊戲 = "whakamutu kēmu";
+			txt_botao_continuar = "Tonu Taumata " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Kōwhiri Taumata";
+			txt_botao_novo_jogo = "kēmu hou";
+			txt_botao_creditos = "Whiwhinga";
+			txt_botao_musica = "waiata";
+			txt_botao_sair_do_jogo = "whakamutu kēmu";
 			break;
 			
 			
@@ -1588,12 +1588,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 1 || numero_fase_atual == 4)
 			{
 				tamil_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "                                       " + numero_fase_atual +string.Empty;
+				txt_botao_continuar = "                                       " + numero_fase_atual +string.Empty;
 			}
 			else
 			{
 				tamil_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = string.Empty + numero_fase_atual + "    ";
+				txt_botao_continuar = string.Empty + numero_fase_atual + "    ";
 			}
 			tamil_escolher_nivel.enabled = true;
 			if(permissao)
@@ -1605,11 +1605,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			tamil_musica.enabled = true;
 			tamil_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			
@@ -1619,21 +1619,21 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = esloveno - eslovenia");
 			if(numero_fase_atual == 27)
 			{
-				continue_游戏 = "Naprej nivoja " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Naprej nivoja " + numero_fase_atual + string.Empty;
 			}
 			else if(numero_fase_atual>=1 && numero_fase_atual<=9)
 			{
-				continue_游戏 = "Naprej ravni " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Naprej ravni " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Naprej Stopnja " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Naprej Stopnja " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Izberite raven";
-			play_新游戏 = "Nova igra";
-			credits_点 = "krediti";
-			musica_音樂 = "Glasba";
-			quit_離開遊戲 = "nehal igre";
+			txt_botao_escolher_nivel = "Izberite raven";
+			txt_botao_novo_jogo = "Nova igra";
+			txt_botao_creditos = "krediti";
+			txt_botao_musica = "Glasba";
+			txt_botao_sair_do_jogo = "nehal igre";
 			break;
 			
 			//*********tcheco - republica tcheca********//
@@ -1642,28 +1642,28 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = tcheco - republica tcheca");
 			if(numero_fase_atual == 4 || numero_fase_atual == 7)
 			{
-				continue_游戏 = "Pokračovat úrovni " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovat úrovni " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 6 || numero_fase_atual == 8 )
 			{
-				continue_游戏 = "Pokračovat Úroveň " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovat Úroveň " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual>=1 && numero_fase_atual<=3)
 			{
-				continue_游戏 = "Pokračovat v úrovni " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovat v úrovni " + numero_fase_atual + string.Empty;
 			}
 			
 			else 
 			{
-				continue_游戏 = "Pokračovat Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovat Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "vyberte si úroveň";
-			play_新游戏 = "Nová hra";
-			credits_点 = "úvěry";
-			musica_音樂 = "Hudba";
-			quit_離開遊戲 = "Konec hry";
+			txt_botao_escolher_nivel = "vyberte si úroveň";
+			txt_botao_novo_jogo = "Nová hra";
+			txt_botao_creditos = "úvěry";
+			txt_botao_musica = "Hudba";
+			txt_botao_sair_do_jogo = "Konec hry";
 			break;
 			
 			//*********Estoniano - estonia********//
@@ -1672,22 +1672,22 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = estoniano - estonia");
 			if(numero_fase_atual == 5 || numero_fase_atual == 8)
 			{
-				continue_游戏 = "Jätka Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Jätka Level " + numero_fase_atual + string.Empty;
 			}
 			else if(numero_fase_atual == 42)
 			{
-				continue_游戏 = "Jätka Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Jätka Level " + numero_fase_atual + string.Empty;
 			}
 			else 
 			{
-				continue_游戏 = "Jätka Tase " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Jätka Tase " + numero_fase_atual + string.Empty;
 			}
 			
-			selecionar_nivel_游戏 = "Vali tasemel";
-			play_新游戏 = "Uus mäng";
-			credits_点 = "Autorid";
-			musica_音樂 = "muusika";
-			quit_離開遊戲 = "Lõpeta mäng";
+			txt_botao_escolher_nivel = "Vali tasemel";
+			txt_botao_novo_jogo = "Uus mäng";
+			txt_botao_creditos = "Autorid";
+			txt_botao_musica = "muusika";
+			txt_botao_sair_do_jogo = "Lõpeta mäng";
 			break;
 			
 			//**********Eslovaco - eslovaquia*********//
@@ -1696,33 +1696,33 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = eslovaco - eslovaquia");
 			if(numero_fase_atual == 5)
 			{
-				continue_游戏 = "Pokračovať Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovať Level " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 4 || numero_fase_atual == 7)
 			{
-				continue_游戏 = "Pokračovať úrovni " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovať úrovni " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 6 || numero_fase_atual == 8 )
 			{
-				continue_游戏 = "Pokračovať Úroveň " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovať Úroveň " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual>=1 && numero_fase_atual<=3)
 			{
-				continue_游戏 = "Pokračovať v úrovni " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovať v úrovni " + numero_fase_atual + string.Empty;
 			}
 			
 			else 
 			{
-				continue_游戏 = "Pokračovať Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Pokračovať Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "vyberte si úroveň";
-			play_新游戏 = "Nová hra";
-			credits_点 = "úvery";
-			musica_音樂 = "hudba";
-			quit_離開遊戲 = "koniec hry";
+			txt_botao_escolher_nivel = "vyberte si úroveň";
+			txt_botao_novo_jogo = "Nová hra";
+			txt_botao_creditos = "úvery";
+			txt_botao_musica = "hudba";
+			txt_botao_sair_do_jogo = "koniec hry";
 			break;
 			
 			//**********Lituano - Lituania********//
@@ -1731,34 +1731,34 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = lituano - lituania");
 			if(numero_fase_atual == 2)
 			{
-				continue_游戏 = "Tęsti Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Tęsti Level " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 3)
 			{
-				continue_游戏 = "Tęsti " + numero_fase_atual + " lygio";
+				txt_botao_continuar = "Tęsti " + numero_fase_atual + " lygio";
 			}
 			
 			else if(numero_fase_atual == 9)
 			{
-				continue_游戏 = "Tęsti lygio "  + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Tęsti lygio "  + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 1 || (numero_fase_atual>=4 && numero_fase_atual<=8) || (numero_fase_atual == 13) || (numero_fase_atual == 32) 
 			        || (numero_fase_atual>=35 && numero_fase_atual<=42) || (numero_fase_atual == 44) || (numero_fase_atual == 45) || (numero_fase_atual>=48 && numero_fase_atual<=50) )
 			{
-				continue_游戏 = "Tęsti "  + numero_fase_atual +" lygis";
+				txt_botao_continuar = "Tęsti "  + numero_fase_atual +" lygis";
 			}
 			
 			else 
 			{
-				continue_游戏 = "Tęsti lygis "  + numero_fase_atual +	 string.Empty;
+				txt_botao_continuar = "Tęsti lygis "  + numero_fase_atual +	 string.Empty;
 			}
-			selecionar_nivel_游戏 = "Pasirinkite lygis";
-			play_新游戏 = "Naujas žaidimas";
-			credits_点 = "kreditai";
-			musica_音樂 = "muzika";
-			quit_離開遊戲 = "mesti žaidimą";
+			txt_botao_escolher_nivel = "Pasirinkite lygis";
+			txt_botao_novo_jogo = "Naujas žaidimas";
+			txt_botao_creditos = "kreditai";
+			txt_botao_musica = "muzika";
+			txt_botao_sair_do_jogo = "mesti žaidimą";
 			break;
 			
 			//******Maltes - malta********//
@@ -1766,12 +1766,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 50:
 			Debug.Log ("Language = maltes - malta");
 			
-			continue_游戏 = "Kompli Livell " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Agħżel Livell";
-			play_新游戏 = "logħba ġdida";
-			credits_点 = "Kredti";
-			musica_音樂 = "mużika";
-			quit_離開遊戲 = "nieqaf-logħba";
+			txt_botao_continuar = "Kompli Livell " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Agħżel Livell";
+			txt_botao_novo_jogo = "logħba ġdida";
+			txt_botao_creditos = "Kredti";
+			txt_botao_musica = "mużika";
+			txt_botao_sair_do_jogo = "nieqaf-logħba";
 			break;
 			
 			//**********Letao - letonia********//	
@@ -1780,29 +1780,29 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = letao - letonia");
 			if(numero_fase_atual == 5)
 			{
-				continue_游戏 = "Turpināt līmenis " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Turpināt līmenis " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 8 || numero_fase_atual == 1 || numero_fase_atual == 6)
 			{
-				continue_游戏 = "Turpināt " + numero_fase_atual + ". līmenis";
+				txt_botao_continuar = "Turpināt " + numero_fase_atual + ". līmenis";
 			}
 			
 			else if(numero_fase_atual == 10 || numero_fase_atual == 33 || numero_fase_atual == 34 
 			        || (numero_fase_atual>=36 && numero_fase_atual <=40) || (numero_fase_atual == 41) || (numero_fase_atual == 47) || (numero_fase_atual == 48))
 			{
-				continue_游戏 = "Turpināt " + numero_fase_atual + " Level";
+				txt_botao_continuar = "Turpināt " + numero_fase_atual + " Level";
 			}
 			
 			else 
 			{
-				continue_游戏 = "Turpināt Level " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Turpināt Level " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "izvēlēties līmenis";
-			play_新游戏 = "Jauna spēle";
-			credits_点 = "kredīti";
-			musica_音樂 = "mūzika";
-			quit_離開遊戲 = "atmest spēli";
+			txt_botao_escolher_nivel = "izvēlēties līmenis";
+			txt_botao_novo_jogo = "Jauna spēle";
+			txt_botao_creditos = "kredīti";
+			txt_botao_musica = "mūzika";
+			txt_botao_sair_do_jogo = "atmest spēli";
 			break;
 			
 			//**********Bielorrusso - bielorussia********//	
@@ -1811,27 +1811,27 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = bielorrusso - bielorussia");
 			if(numero_fase_atual == 16)
 			{
-				continue_游戏 = "Працягнуць ўзровень " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Працягнуць ўзровень " + numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 14 || numero_fase_atual == 26)
 			{
-				continue_游戏 = "Працягнуць "+ numero_fase_atual + " Узровень";
+				txt_botao_continuar = "Працягнуць "+ numero_fase_atual + " Узровень";
 			}
 			
 			else if(numero_fase_atual == 27)
 			{
-				continue_游戏 = "Працягнуць "+ numero_fase_atual + " Узровень";
+				txt_botao_continuar = "Працягнуць "+ numero_fase_atual + " Узровень";
 			}
 			else 
 			{
-				continue_游戏 = "Працягнуць Узровень " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Працягнуць Узровень " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "выберыце ўзровень";
-			play_新游戏 = "Новая гульня";
-			credits_点 = "крэдыты";
-			musica_音樂 = "музыка";
-			quit_離開遊戲 = "Выйсці з гульні";
+			txt_botao_escolher_nivel = "выберыце ўзровень";
+			txt_botao_novo_jogo = "Новая гульня";
+			txt_botao_creditos = "крэдыты";
+			txt_botao_musica = "музыка";
+			txt_botao_sair_do_jogo = "Выйсці з гульні";
 			break;
 			
 			//***************cazaque - cazaquistao****************//
@@ -1840,30 +1840,30 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = cazaque - cazaquistao");
 			if(numero_fase_atual == 9)
 			{
-				continue_游戏 = string.Empty + numero_fase_atual + " деңгейін Жалғастыру";
+				txt_botao_continuar = string.Empty + numero_fase_atual + " деңгейін Жалғастыру";
 			}
 			else
 			{
-				continue_游戏 = "деңгейін " + numero_fase_atual + " Жалғастыру";
+				txt_botao_continuar = "деңгейін " + numero_fase_atual + " Жалғастыру";
 			}
 			
-			selecionar_nivel_游戏 = "деңгейін таңдаңыз";
-			play_新游戏 = "Жаңа ойын";
-			credits_点 = "Несиелер";
-			musica_音樂 = "музыка";
-			quit_離開遊戲 = "ойынды шығу";
+			txt_botao_escolher_nivel = "деңгейін таңдаңыз";
+			txt_botao_novo_jogo = "Жаңа ойын";
+			txt_botao_creditos = "Несиелер";
+			txt_botao_musica = "музыка";
+			txt_botao_sair_do_jogo = "ойынды шығу";
 			break;
 			
 			//******bulgaro - bulgaria*******//	
 			//******从级********//
 		case 54:
 			Debug.Log ("Language = bulgaro - bulgaria");
-			continue_游戏 = "Продължи ниво " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Изберете ниво";
-			play_新游戏 = "Нова игра";
-			credits_点 = "Кредити";
-			musica_音樂 = "музика";
-			quit_離開遊戲 = "откажат от играта";
+			txt_botao_continuar = "Продължи ниво " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Изберете ниво";
+			txt_botao_novo_jogo = "Нова игра";
+			txt_botao_creditos = "Кредити";
+			txt_botao_musica = "музика";
+			txt_botao_sair_do_jogo = "откажат от играта";
 			break;
 			
 			//******georgiano - georgia*******//			
@@ -1872,35 +1872,35 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = georgiano - georgia");
 			if(numero_fase_atual == 11 || numero_fase_atual == 19)
 			{
-				continue_游戏 = "გაგრძელება დონის  " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "გაგრძელება დონის  " + numero_fase_atual + string.Empty;
 			}
 			else if(numero_fase_atual == 9 || numero_fase_atual == 10 || numero_fase_atual == 12 || numero_fase_atual == 15 || numero_fase_atual == 20 
 			        || numero_fase_atual == 21 || numero_fase_atual == 22 || numero_fase_atual == 25 || numero_fase_atual == 26 || numero_fase_atual == 30 
 			        || numero_fase_atual == 40 || numero_fase_atual == 50)
 			{
-				continue_游戏 = "გაგრძელება დონეზე  " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "გაგრძელება დონეზე  " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "გაგრძელება დონე  " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "გაგრძელება დონე  " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "არჩევა დონე";
-			play_新游戏 = "ახალი თამაში";
-			credits_点 = "კრედიტები";
-			musica_音樂 = "მუსიკა";
-			quit_離開遊戲 = "დატოვა თამაში";
+			txt_botao_escolher_nivel = "არჩევა დონე";
+			txt_botao_novo_jogo = "ახალი თამაში";
+			txt_botao_creditos = "კრედიტები";
+			txt_botao_musica = "მუსიკა";
+			txt_botao_sair_do_jogo = "დატოვა თამაში";
 			break;
 			
 			//******azerbaijano - azerbaijao*******//
 			//******从级********//			
 		case 56:
 			Debug.Log ("Language = azerbaijano - azerbaijao");
-			continue_游戏 = "səviyyəsi " + numero_fase_atual + " Davam";
-			selecionar_nivel_游戏 = "səviyyəsi seçin";
-			play_新游戏 = "yeni oyun";
-			credits_点 = "Kreditlər";
-			musica_音樂 = "musiqi";
-			quit_離開遊戲 = "oyun çıxmaq";
+			txt_botao_continuar = "səviyyəsi " + numero_fase_atual + " Davam";
+			txt_botao_escolher_nivel = "səviyyəsi seçin";
+			txt_botao_novo_jogo = "yeni oyun";
+			txt_botao_creditos = "Kreditlər";
+			txt_botao_musica = "musiqi";
+			txt_botao_sair_do_jogo = "oyun çıxmaq";
 			break;
 			
 			//******macedonico - macedonia*******//
@@ -1910,23 +1910,23 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if(numero_fase_atual == 12 || numero_fase_atual == 30 || numero_fase_atual == 35 )
 			{
-				continue_游戏 = "Продолжи ниво на  "+ numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Продолжи ниво на  "+ numero_fase_atual + string.Empty;
 			}
 			
 			else if(numero_fase_atual == 13 || numero_fase_atual == 19 || (numero_fase_atual>=25 && numero_fase_atual<=27) || numero_fase_atual == 38 || numero_fase_atual == 45)
 			{
-				continue_游戏 = "Продолжи со ниво " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Продолжи со ниво " + numero_fase_atual + string.Empty;
 			}
 			
 			else
 			{
-				continue_游戏 = "Продолжи Ниво " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Продолжи Ниво " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Изберете нивото";
-			play_新游戏 = "Нова игра";
-			credits_点 = "кредити";
-			musica_音樂 = "музика";
-			quit_離開遊戲 = "се откажете од играта";
+			txt_botao_escolher_nivel = "Изберете нивото";
+			txt_botao_novo_jogo = "Нова игра";
+			txt_botao_creditos = "кредити";
+			txt_botao_musica = "музика";
+			txt_botao_sair_do_jogo = "се откажете од играта";
 			break;
 			
 			//**********armenio - armenia*********//	
@@ -1937,12 +1937,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 1 || numero_fase_atual == 2)
 			{
 				armenio_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "                                     " + numero_fase_atual + string.Empty;	
+				txt_botao_continuar = "                                     " + numero_fase_atual + string.Empty;	
 			}
 			else
 			{
 				armenio_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = "                                     " + numero_fase_atual + string.Empty;	
+				txt_botao_continuar = "                                     " + numero_fase_atual + string.Empty;	
 			}
 			armenio_escolher_nivel.enabled = true;
 			if(permissao)
@@ -1954,11 +1954,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			armenio_musica.enabled = true;
 			armenio_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//**********bosnio - bosnia e hezergovina*********//
@@ -1967,13 +1967,13 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = bosnio - bosnia e hezergovina");
 			
 			
-			continue_游戏 = "Nastavite nivo " + numero_fase_atual + string.Empty;
+			txt_botao_continuar = "Nastavite nivo " + numero_fase_atual + string.Empty;
 			
-			selecionar_nivel_游戏 = "Odaberite nivo";
-			play_新游戏 = "Nova igra";
-			credits_点 = "Krediti";
-			musica_音樂 = "muzika";
-			quit_離開遊戲 = "otkaz igra";
+			txt_botao_escolher_nivel = "Odaberite nivo";
+			txt_botao_novo_jogo = "Nova igra";
+			txt_botao_creditos = "Krediti";
+			txt_botao_musica = "muzika";
+			txt_botao_sair_do_jogo = "otkaz igra";
 			break;
 			
 			//******mongol - mongolia*******//			
@@ -1981,12 +1981,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 60:
 			Debug.Log ("Language = mongol - mongolia");
 			
-			continue_游戏 = "Түвшин " + numero_fase_atual + " үргэлжлүүлэн";
-			selecionar_nivel_游戏 = "түвшинг сонгоно уу";
-			play_新游戏 = "шинэ тоглоом";
-			credits_点 = "зээл";
-			musica_音樂 = "хөгжим";
-			quit_離開遊戲 = "тоглоом гарахыг";
+			txt_botao_continuar = "Түвшин " + numero_fase_atual + " үргэлжлүүлэн";
+			txt_botao_escolher_nivel = "түвшинг сонгоно уу";
+			txt_botao_novo_jogo = "шинэ тоглоом";
+			txt_botao_creditos = "зээл";
+			txt_botao_musica = "хөгжим";
+			txt_botao_sair_do_jogo = "тоглоом гарахыг";
 			break;
 			
 			//******sundanes - indonesia*******//
@@ -1994,12 +1994,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 61:
 			Debug.Log ("Language = sundanes - indonesia");
 			
-			continue_游戏 = "Terus tingkat " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Pilih tingkat";
-			play_新游戏 = "game anyar";
-			credits_点 = "sks";
-			musica_音樂 = "musik";
-			quit_離開遊戲 = "kaluar game";
+			txt_botao_continuar = "Terus tingkat " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Pilih tingkat";
+			txt_botao_novo_jogo = "game anyar";
+			txt_botao_creditos = "sks";
+			txt_botao_musica = "musik";
+			txt_botao_sair_do_jogo = "kaluar game";
 			break;
 			
 			//*****hauca - nigeria*******//	
@@ -2007,12 +2007,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 62:
 			Debug.Log ("Language = hauca - nigeria");
 			
-			continue_游戏 = "Ci gaba matakin " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "zabi matakin";
-			play_新游戏 = "sabon game";
-			credits_点 = "credits";
-			musica_音樂 = "music";
-			quit_離開遊戲 = "sallama game";
+			txt_botao_continuar = "Ci gaba matakin " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "zabi matakin";
+			txt_botao_novo_jogo = "sabon game";
+			txt_botao_creditos = "credits";
+			txt_botao_musica = "music";
+			txt_botao_sair_do_jogo = "sallama game";
 			break;
 			
 			//***************igbo - nigeria****************//
@@ -2020,12 +2020,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 63:
 			Debug.Log ("Language = igbo - nigeria");
 			
-			continue_游戏 = "Gaa n'ihu Ọkwa " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "họrọ Ọkwa";
-			play_新游戏 = "ọhụrụ egwuregwu";
-			credits_点 = "Ebe e si nweta";
-			musica_音樂 = "music";
-			quit_離開遊戲 = "kwụsịkwanụ Game";
+			txt_botao_continuar = "Gaa n'ihu Ọkwa " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "họrọ Ọkwa";
+			txt_botao_novo_jogo = "ọhụrụ egwuregwu";
+			txt_botao_creditos = "Ebe e si nweta";
+			txt_botao_musica = "music";
+			txt_botao_sair_do_jogo = "kwụsịkwanụ Game";
 			break;
 			
 			//************tagalo - filipinas****************//
@@ -2037,17 +2037,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			   || numero_fase_atual == 25 || numero_fase_atual == 30 || numero_fase_atual == 31 || numero_fase_atual == 35 || numero_fase_atual == 40 
 			   || numero_fase_atual == 49 || numero_fase_atual == 50)
 			{
-				continue_游戏 = "Magpatuloy antas ng " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Magpatuloy antas ng " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Magpatuloy antas " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Magpatuloy antas " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Pumili antas";
-			play_新游戏 = "Bagong laro";
-			credits_点 = "credits";
-			musica_音樂 = "musika";
-			quit_離開遊戲 = "Tumigil Laro";
+			txt_botao_escolher_nivel = "Pumili antas";
+			txt_botao_novo_jogo = "Bagong laro";
+			txt_botao_creditos = "credits";
+			txt_botao_musica = "musika";
+			txt_botao_sair_do_jogo = "Tumigil Laro";
 			break;
 			
 			//************hebraico - israel****************//
@@ -2057,12 +2057,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 4 || numero_fase_atual == 5 || (numero_fase_atual>=7 && numero_fase_atual<=9))
 			{
 				hebraico_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "              " + numero_fase_atual + "                  ";
+				txt_botao_continuar = "              " + numero_fase_atual + "                  ";
 			}
 			else
 			{
 				hebraico_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = "                              " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                              " + numero_fase_atual + string.Empty;
 			}
 			hebraico_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2074,11 +2074,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			hebraico_musica.enabled = true;
 			hebraico_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -2090,12 +2090,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 2)
 			{
 				punjabi_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "            " + numero_fase_atual + "                  ";
+				txt_botao_continuar = "            " + numero_fase_atual + "                  ";
 			}
 			else
 			{
 				punjabi_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = "                             " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                             " + numero_fase_atual + string.Empty;
 			}
 			punjabi_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2107,11 +2107,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			punjabi_musica.enabled = true;
 			punjabi_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -2122,7 +2122,7 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			
 			yiddish_prefixo_selecionar_nivel_1.enabled = true;
-			continue_游戏 = string.Empty + numero_fase_atual + "                           ";
+			txt_botao_continuar = string.Empty + numero_fase_atual + "                           ";
 			
 			
 			yiddish_escolher_nivel.enabled = true;
@@ -2135,11 +2135,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			yiddish_musica.enabled = true;
 			yiddish_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -2151,12 +2151,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual >= 1 && numero_fase_atual<=9)
 			{
 				marathi_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "                              " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                              " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
 				marathi_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = "  " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "  " + numero_fase_atual + string.Empty;
 			}
 			marathi_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2168,11 +2168,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			marathi_musica.enabled = true;
 			marathi_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//***********cingales - sri lanka ****************//	
@@ -2184,42 +2184,42 @@ public class StartGameBACKUP : MonoBehaviour {
 			{
 				cingales_prefixo_selecionar_nivel_1.enabled = true;
 				// Levels with a dedicated prefix drawing show no numeric text at all.
-				continue_游戏 = string.Empty;
+				txt_botao_continuar = string.Empty;
 			}
 			else if(numero_fase_atual == 4)
 			{
 				cingales_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = string.Empty;
+				txt_botao_continuar = string.Empty;
 			}
 			else if(numero_fase_atual == 5 )
 			{
 				cingales_prefixo_selecionar_nivel_3.enabled = true;
-				continue_游戏 = string.Empty;
+				txt_botao_continuar = string.Empty;
 			}
 			else if(numero_fase_atual == 11 )
 			{
 				cingales_prefixo_selecionar_nivel_4.enabled = true;
-				continue_游戏 = string.Empty;
+				txt_botao_continuar = string.Empty;
 			}
 			else if((numero_fase_atual == 2 || numero_fase_atual == 3 || (numero_fase_atual>=6 && numero_fase_atual<=9)))
 			{
 				cingales_prefixo_selecionar_nivel_5.enabled = true;
-				continue_游戏 = string.Empty + numero_fase_atual + "                             ";
+				txt_botao_continuar = string.Empty + numero_fase_atual + "                             ";
 			}
 			else if((numero_fase_atual == 13 || numero_fase_atual == 14 || numero_fase_atual == 19 || numero_fase_atual == 26 ))
 			{
 				cingales_prefixo_selecionar_nivel_6.enabled = true;
-				continue_游戏 = "          " + numero_fase_atual + "                 ";
+				txt_botao_continuar = "          " + numero_fase_atual + "                 ";
 			}
 			else if((numero_fase_atual == 15 || numero_fase_atual == 20 || numero_fase_atual == 24 || numero_fase_atual == 25 || numero_fase_atual == 30 ))
 			{
 				cingales_prefixo_selecionar_nivel_7.enabled = true;
-				continue_游戏 = "                             " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                             " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
 				cingales_prefixo_selecionar_nivel_8.enabled = true;
-				continue_游戏 = "                " + numero_fase_atual + "              ";
+				txt_botao_continuar = "                " + numero_fase_atual + "              ";
 			}
 			cingales_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2231,11 +2231,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			cingales_musica.enabled = true;
 			cingales_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//***********telugo - india****************//
@@ -2246,12 +2246,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual >= 1 && numero_fase_atual<=9)
 			{
 				telugo_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "                              " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                              " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
 				telugo_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = string.Empty + numero_fase_atual + "    ";
+				txt_botao_continuar = string.Empty + numero_fase_atual + "    ";
 			}
 			telugo_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2263,11 +2263,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			telugo_musica.enabled = true;
 			telugo_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//******SSSSSSSSSSAAAAAAAAAASSSSS - china*******//
@@ -2278,17 +2278,17 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = ");
 			if(numero_fase_atual == 1 || numero_fase_atual == 2)
 			{
-				continue_游戏 =  " " + numero_fase_atual + string.Empty;
+				txt_botao_continuar =  " " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = " " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = " " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "CHOOSE LEVEL";
-			play_新游戏 = "NEW GAME";
-			credits_点 = "CREDITS";
-			musica_音樂 = "MUSIC";
-			quit_離開遊戲 = "QUIT GAME";
+			txt_botao_escolher_nivel = "CHOOSE LEVEL";
+			txt_botao_novo_jogo = "NEW GAME";
+			txt_botao_creditos = "CREDITS";
+			txt_botao_musica = "MUSIC";
+			txt_botao_sair_do_jogo = "QUIT GAME";
 			break;
 			
 			//******Cananda   -  india*******//	
@@ -2298,24 +2298,24 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 1 || numero_fase_atual == 2 || numero_fase_atual == 4)
 			{
 				kannada_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "          " +numero_fase_atual + "                     ";
+				txt_botao_continuar = "          " +numero_fase_atual + "                     ";
 			}
 			
 			else if((numero_fase_atual == 3 || numero_fase_atual == 5 || numero_fase_atual == 6))
 			{
 				kannada_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 =  "                                " + numero_fase_atual + string.Empty;
+				txt_botao_continuar =  "                                " + numero_fase_atual + string.Empty;
 			}
 			else if((numero_fase_atual>=7 && numero_fase_atual<=9))
 			{
 				kannada_prefixo_selecionar_nivel_3.enabled = true;
-				continue_游戏 =  "           " + numero_fase_atual + "                   ";
+				txt_botao_continuar =  "           " + numero_fase_atual + "                   ";
 			}
 			
 			else
 			{
 				kannada_prefixo_selecionar_nivel_4.enabled = true;
-				continue_游戏 =  "      " + numero_fase_atual + "                 ";
+				txt_botao_continuar =  "      " + numero_fase_atual + "                 ";
 			}
 			
 			kannada_escolher_nivel.enabled = true;
@@ -2328,11 +2328,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			kannada_musica.enabled = true;
 			kannada_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//******khmer   -  camboja*******//			
@@ -2342,20 +2342,20 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 6 || numero_fase_atual == 12)
 			{
 				khmer_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 = "                 " + numero_fase_atual + "           ";
+				txt_botao_continuar = "                 " + numero_fase_atual + "           ";
 			}
 			
 			else if((numero_fase_atual>=1 && numero_fase_atual<=5) || numero_fase_atual == 10 || numero_fase_atual == 11 || numero_fase_atual==27
 			        || numero_fase_atual == 28 || numero_fase_atual == 30 || numero_fase_atual == 31 || numero_fase_atual == 50)
 			{
 				khmer_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = "                    " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "                    " + numero_fase_atual + string.Empty;
 			}
 			
 			else
 			{
 				khmer_prefixo_selecionar_nivel_3.enabled = true;
-				continue_游戏 = "         " + numero_fase_atual + "      ";
+				txt_botao_continuar = "         " + numero_fase_atual + "      ";
 			}
 			
 			
@@ -2369,11 +2369,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			khmer_musica.enabled = true;
 			khmer_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//*********gujarati - india******//	
@@ -2385,19 +2385,19 @@ public class StartGameBACKUP : MonoBehaviour {
 				gujarati_prefixo_selecionar_nivel_1.enabled = true;
 				// A single space leaves the continue text visually empty over the dedicated
 				// drawing for these levels.
-				continue_游戏 =  " ";
+				txt_botao_continuar =  " ";
 			}
 			
 			else if(numero_fase_atual == 12 )
 			{
 				gujarati_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 = " ";
+				txt_botao_continuar = " ";
 			}
 			
 			else
 			{
 				gujarati_prefixo_selecionar_nivel_3.enabled = true;
-				continue_游戏 = "                              " +numero_fase_atual+ string.Empty;
+				txt_botao_continuar = "                              " +numero_fase_atual+ string.Empty;
 			}
 			
 			gujarati_escolher_nivel.enabled = true;
@@ -2410,11 +2410,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			gujarati_musica.enabled = true;
 			gujarati_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//*********malaiala - india********//
@@ -2422,7 +2422,7 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 75:
 			Debug.Log ("Language = malaiala - india");
 			malaiala_prefixo_selecionar_nivel_1.enabled = true;
-			continue_游戏 = string.Empty+ " " + numero_fase_atual + string.Empty;
+			txt_botao_continuar = string.Empty+ " " + numero_fase_atual + string.Empty;
 			
 			malaiala_escolher_nivel.enabled = true;
 			if(permissao)
@@ -2434,11 +2434,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			malaiala_musica.enabled = true;
 			malaiala_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//*********nepales - india********//	
@@ -2449,12 +2449,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			if(numero_fase_atual == 7)
 			{
 				nepales_prefixo_selecionar_nivel_1.enabled = true;
-				continue_游戏 =  string.Empty +  " " + numero_fase_atual + "                             ";
+				txt_botao_continuar =  string.Empty +  " " + numero_fase_atual + "                             ";
 			}
 			else
 			{
 				nepales_prefixo_selecionar_nivel_2.enabled = true;
-				continue_游戏 =  string.Empty +  " " + numero_fase_atual + "        ";
+				txt_botao_continuar =  string.Empty +  " " + numero_fase_atual + "        ";
 			}
 			
 			nepales_escolher_nivel.enabled = true;
@@ -2467,11 +2467,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			nepales_musica.enabled = true;
 			nepales_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			break;
 			
 			//**********cebuano - filipinas********//	
@@ -2482,47 +2482,47 @@ public class StartGameBACKUP : MonoBehaviour {
 			{
 				// The level number is written into these two literals, so they only match levels 3
 				// and 4.
-				continue_游戏 = "Padayon level 3";
+				txt_botao_continuar = "Padayon level 3";
 			}
 			
 			else if(numero_fase_atual == 4)
 			{
-				continue_游戏 = "Padayon sa level 4";
+				txt_botao_continuar = "Padayon sa level 4";
 			}
 			
 			else
 			{
-				continue_游戏 = "Padayon nga lebel " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Padayon nga lebel " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Pilia ang-ang";
-			play_新游戏 = "Bag-ong duwa";
-			credits_点 = "utang";
-			musica_音樂 = "musika";
-			quit_離開遊戲 = "Hunong duwa";
+			txt_botao_escolher_nivel = "Pilia ang-ang";
+			txt_botao_novo_jogo = "Bag-ong duwa";
+			txt_botao_creditos = "utang";
+			txt_botao_musica = "musika";
+			txt_botao_sair_do_jogo = "Hunong duwa";
 			break;
 			
 			//**********chichewa - nianja - malawi********//	
 			//******从级********//		
 		case 78:
 			Debug.Log ("Language = chichewa - nianja - malawi");
-			continue_游戏 = "Pitirizani mlingo " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Sankhani mlingo";
-			play_新游戏 = "latsopano masewera";
-			credits_点 = "Kuyamikira";
-			musica_音樂 = "nyimbo   ";
-			quit_離開遊戲 = "kusiya masewera";
+			txt_botao_continuar = "Pitirizani mlingo " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Sankhani mlingo";
+			txt_botao_novo_jogo = "latsopano masewera";
+			txt_botao_creditos = "Kuyamikira";
+			txt_botao_musica = "nyimbo   ";
+			txt_botao_sair_do_jogo = "kusiya masewera";
 			break;
 			
 			//**********criolo haitiano ********//	
 			//******从级********//			
 		case 79:
 			Debug.Log ("Language = criolo haitiano");
-			continue_游戏 = "Kontinye Nivo " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "chwazi Nivo";
-			play_新游戏 = "Nouvo jwèt";
-			credits_点 = "kredi";
-			musica_音樂 = "mizik";
-			quit_離開遊戲 = "kite jwèt";
+			txt_botao_continuar = "Kontinye Nivo " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "chwazi Nivo";
+			txt_botao_novo_jogo = "Nouvo jwèt";
+			txt_botao_creditos = "kredi";
+			txt_botao_musica = "mizik";
+			txt_botao_sair_do_jogo = "kite jwèt";
 			break;
 			
 			//**********galego - galiza********//	
@@ -2532,29 +2532,29 @@ public class StartGameBACKUP : MonoBehaviour {
 			
 			if(numero_fase_atual == 1 || numero_fase_atual == 3 || numero_fase_atual == 4 || numero_fase_atual == 6 ||  numero_fase_atual == 10 )
 			{
-				continue_游戏 = "Continuar Nivel " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continuar Nivel " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "Continúe Nivel " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "Continúe Nivel " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "Escolla Nivel";
-			play_新游戏 = "novo xogo";
-			credits_点 = "créditos";
-			musica_音樂 = "música";
-			quit_離開遊戲 = "Saír do xogo";
+			txt_botao_escolher_nivel = "Escolla Nivel";
+			txt_botao_novo_jogo = "novo xogo";
+			txt_botao_creditos = "créditos";
+			txt_botao_musica = "música";
+			txt_botao_sair_do_jogo = "Saír do xogo";
 			break;
 			
 			//**********gales - pais de gales********//		
 			//******从级********//
 		case 81:
 			Debug.Log ("Language = gales - pais de gales");
-			continue_游戏 = "Parhau Lefel " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Dewiswch Lefel";
-			play_新游戏 = "Gêm newydd";
-			credits_点 = "credydau";
-			musica_音樂 = "cerddoriaeth         ";
-			quit_離開遊戲 = "rhoi'r gorau iddi gêm";
+			txt_botao_continuar = "Parhau Lefel " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Dewiswch Lefel";
+			txt_botao_novo_jogo = "Gêm newydd";
+			txt_botao_creditos = "credydau";
+			txt_botao_musica = "cerddoriaeth         ";
+			txt_botao_sair_do_jogo = "rhoi'r gorau iddi gêm";
 			
 			break;
 			
@@ -2562,12 +2562,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//******从级********//		
 		case 82:
 			Debug.Log ("Language = hmong - china");
-			continue_游戏 = "Mus theem " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "xaiv Theem";
-			play_新游戏 = "Tshiab ua si";
-			credits_点 = "Khab nias";
-			musica_音樂 = "zaj nkauj     ";
-			quit_離開遊戲 = "Txiav cov kev ua si";
+			txt_botao_continuar = "Mus theem " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "xaiv Theem";
+			txt_botao_novo_jogo = "Tshiab ua si";
+			txt_botao_creditos = "Khab nias";
+			txt_botao_musica = "zaj nkauj     ";
+			txt_botao_sair_do_jogo = "Txiav cov kev ua si";
 			
 			break;
 			
@@ -2577,7 +2577,7 @@ public class StartGameBACKUP : MonoBehaviour {
 		case 83:
 			Debug.Log ("Language = laosiano - laos");
 			laosiano_prefixo_selecionar_nivel_1.enabled = true;
-			continue_游戏 = "                                 " + numero_fase_atual + string.Empty;
+			txt_botao_continuar = "                                 " + numero_fase_atual + string.Empty;
 			
 			
 			laosiano_escolher_nivel.enabled = true;
@@ -2590,11 +2590,11 @@ public class StartGameBACKUP : MonoBehaviour {
 			laosiano_musica.enabled = true;
 			laosiano_sair_do_jogo.enabled = true;
 			
-			selecionar_nivel_游戏 = string.Empty;
-			play_新游戏 = string.Empty;
-			credits_点 = string.Empty;
-			musica_音樂 = string.Empty;
-			quit_離開遊戲 = string.Empty;
+			txt_botao_escolher_nivel = string.Empty;
+			txt_botao_novo_jogo = string.Empty;
+			txt_botao_creditos = string.Empty;
+			txt_botao_musica = string.Empty;
+			txt_botao_sair_do_jogo = string.Empty;
 			
 			break;
 			
@@ -2602,12 +2602,12 @@ public class StartGameBACKUP : MonoBehaviour {
 			//******从级********//		
 			case 84:
 			Debug.Log ("Language = malgaxe - madagascar");
-			continue_游戏 = "hanohy ambaratonga " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "mifidy ambaratonga";
-			play_新游戏 = "lalao vaovao";
-			credits_点 = "nahazoan-dalana";
-			musica_音樂 = "mozika";
-			quit_離開遊戲 = "intsony lalao";
+			txt_botao_continuar = "hanohy ambaratonga " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "mifidy ambaratonga";
+			txt_botao_novo_jogo = "lalao vaovao";
+			txt_botao_creditos = "nahazoan-dalana";
+			txt_botao_musica = "mozika";
+			txt_botao_sair_do_jogo = "intsony lalao";
 			break;
 			
 			//**********sesotho - lesoto********//	
@@ -2616,65 +2616,65 @@ public class StartGameBACKUP : MonoBehaviour {
 			Debug.Log ("Language = sessotho - lesoto");
 			if(numero_fase_atual == 1 || numero_fase_atual == 2)
 			{
-				continue_游戏 = "tsoela pele mophato " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "tsoela pele mophato " + numero_fase_atual + string.Empty;
 			}
 			else
 			{
-				continue_游戏 = "tsoela pele ho bophahamo ba " + numero_fase_atual + string.Empty;
+				txt_botao_continuar = "tsoela pele ho bophahamo ba " + numero_fase_atual + string.Empty;
 			}
-			selecionar_nivel_游戏 = "khetha ho bophahamo ba";
-			play_新游戏 = "tai game e ncha";
-			credits_点 = "fa tlotla";
-			musica_音樂 = "mino";
-			quit_離開遊戲 = "Le khaotse tai game";
+			txt_botao_escolher_nivel = "khetha ho bophahamo ba";
+			txt_botao_novo_jogo = "tai game e ncha";
+			txt_botao_creditos = "fa tlotla";
+			txt_botao_musica = "mino";
+			txt_botao_sair_do_jogo = "Le khaotse tai game";
 			break;
 			
 			//**********somali - somalia********//		
 			//******从级********//		
 		case 86:
 			Debug.Log ("Language = somali - somalia");
-			continue_游戏 = "sii heerka " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Dooro heerka";
-			play_新游戏 = "ciyaarta cusub";
-			credits_点 = "deyn";
-			musica_音樂 = "muusik";
-			quit_離開遊戲 = "Jooji ciyaarta";
+			txt_botao_continuar = "sii heerka " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Dooro heerka";
+			txt_botao_novo_jogo = "ciyaarta cusub";
+			txt_botao_creditos = "deyn";
+			txt_botao_musica = "muusik";
+			txt_botao_sair_do_jogo = "Jooji ciyaarta";
 			break;
 			
 			//**********tadjique - tajiquistao********//	
 			//******从级********//			
 		case 87:
 			Debug.Log ("Language = tadjique - tajiquistao");
-			continue_游戏 = "Идома сатҳи " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Интихоби сатҳи";
-			play_新游戏 = "Бозии нав";
-			credits_点 = "Қарзҳо";
-			musica_音樂 = "мусиқӣ";
-			quit_離開遊戲 = "Баромадан бозӣ";
+			txt_botao_continuar = "Идома сатҳи " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Интихоби сатҳи";
+			txt_botao_novo_jogo = "Бозии нав";
+			txt_botao_creditos = "Қарзҳо";
+			txt_botao_musica = "мусиқӣ";
+			txt_botao_sair_do_jogo = "Баромадан бозӣ";
 			break;
 			
 			//**********usbeque - usbequistao********//	
 			//******从级********//		
 		case 88:
 			Debug.Log ("Language = usbeque - usbequistao");
-			continue_游戏 = "darajasini " + numero_fase_atual + " davom";
-			selecionar_nivel_游戏 = "darajasini tanlash";
-			play_新游戏 = "Yangi O'yin";
-			credits_点 = "kreditlar";
-			musica_音樂 = "musiqa";
-			quit_離開遊戲 = "o'yin Chiqish";
+			txt_botao_continuar = "darajasini " + numero_fase_atual + " davom";
+			txt_botao_escolher_nivel = "darajasini tanlash";
+			txt_botao_novo_jogo = "Yangi O'yin";
+			txt_botao_creditos = "kreditlar";
+			txt_botao_musica = "musiqa";
+			txt_botao_sair_do_jogo = "o'yin Chiqish";
 			break;
 			
 			//**********zulu - africa do sul********//	
 			//******从级********//		
 		case 89:
 			Debug.Log ("Language = zulu - africa do sul");
-			continue_游戏 = "qhubeka ezingeni " + numero_fase_atual + string.Empty;
-			selecionar_nivel_游戏 = "Khetha ezingeni";
-			play_新游戏 = "umdlalo omusha";
-			credits_点 = "ukukholwa";
-			musica_音樂 = "Umculo";
-			quit_離開遊戲 = "niyeke game";
+			txt_botao_continuar = "qhubeka ezingeni " + numero_fase_atual + string.Empty;
+			txt_botao_escolher_nivel = "Khetha ezingeni";
+			txt_botao_novo_jogo = "umdlalo omusha";
+			txt_botao_creditos = "ukukholwa";
+			txt_botao_musica = "Umculo";
+			txt_botao_sair_do_jogo = "niyeke game";
 			break;
 			
 		}	
@@ -2682,12 +2682,12 @@ public class StartGameBACKUP : MonoBehaviour {
 		
 		
 		
-		string Buttontxt_continue = continue_游戏;
-		string Buttontxt_selecionar_fase = selecionar_nivel_游戏;
-		string Buttontxt_iniciar_novo_jogo = play_新游戏;
-		string Buttontxt_creditos = credits_点;
-		string Buttontxt_musica = musica_音樂;
-		string Buttontxt_sair = quit_離開遊戲;
+		string Buttontxt_continue = txt_botao_continuar;
+		string Buttontxt_selecionar_fase = txt_botao_escolher_nivel;
+		string Buttontxt_iniciar_novo_jogo = txt_botao_novo_jogo;
+		string Buttontxt_creditos = txt_botao_creditos;
+		string Buttontxt_musica = txt_botao_musica;
+		string Buttontxt_sair = txt_botao_sair_do_jogo;
 		
 		// Font size for the rich-text <size> tag, scaled to screen width, e.g. 1080 / 25 = 43.
 		int width = Screen.width/25;
@@ -2864,51 +2864,51 @@ public class StartGameBACKUP : MonoBehaviour {
 				
 				// Language-select scenes hold eight languages each, e.g. language 17 opens
 				// LanguageSelect_3. Zero or out-of-range values open the first page.
-				if(main_menu_tradução>0 && main_menu_tradução<=8)
+				if(language>0 && language<=8)
 				{
 					Application.LoadLevel("LanguageSelect_1");
 				}
-				else if(main_menu_tradução>8 && main_menu_tradução<=16)
+				else if(language>8 && language<=16)
 				{
 					Application.LoadLevel("LanguageSelect_2");
 				}
-				else if(main_menu_tradução>16 && main_menu_tradução<=24)
+				else if(language>16 && language<=24)
 				{
 					Application.LoadLevel("LanguageSelect_3");
 				}
-				else if(main_menu_tradução>24 && main_menu_tradução<=32)
+				else if(language>24 && language<=32)
 				{
 					Application.LoadLevel("LanguageSelect_4");
 				}
-				else if(main_menu_tradução>32 && main_menu_tradução<=40)
+				else if(language>32 && language<=40)
 				{
 					Application.LoadLevel("LanguageSelect_5");
 				}
-				else if(main_menu_tradução>40 && main_menu_tradução<=48)
+				else if(language>40 && language<=48)
 				{
 					Application.LoadLevel("LanguageSelect_6");
 				}
-				else if(main_menu_tradução>48 && main_menu_tradução<=56)
+				else if(language>48 && language<=56)
 				{
 					Application.LoadLevel("LanguageSelect_7");
 				}
-				else if(main_menu_tradução>56 && main_menu_tradução<=64)
+				else if(language>56 && language<=64)
 				{
 					Application.LoadLevel("LanguageSelect_8");
 				}
-				else if(main_menu_tradução>64 && main_menu_tradução<=72)
+				else if(language>64 && language<=72)
 				{
 					Application.LoadLevel("LanguageSelect_9");
 				}
-				else if(main_menu_tradução>72 && main_menu_tradução<=80)
+				else if(language>72 && language<=80)
 				{
 					Application.LoadLevel("LanguageSelect_10");
 				}
-				else if(main_menu_tradução>80 && main_menu_tradução<=88)
+				else if(language>80 && language<=88)
 				{
 					Application.LoadLevel("LanguageSelect_11");
 				}
-				else if(main_menu_tradução>88 && main_menu_tradução<=96)
+				else if(language>88 && language<=96)
 				{
 					Application.LoadLevel("LanguageSelect_12");
 				}
