@@ -375,8 +375,8 @@ public class StartGame : MonoBehaviour
     {
         // IMGUI calls OnGUI more than once per frame (layout and repaint events, plus one per
         // input event), so Time.deltaTime is added several times per frame. The countdown
-        // therefore runs faster than real time. Its result, valor2delete, is never read.
-        int valor2delete = (int)duracaoContador;
+        // therefore runs faster than real time. Its result, contador, is never read.
+        int contador = (int)duracaoContador;
 
         if (!permissao)
         {
@@ -384,9 +384,9 @@ public class StartGame : MonoBehaviour
             // duracaoContador, permissao latches to true for the life of this component. A
             // duracaoContador of 0 or less latches it on the first call.
             duracaoContAux += Time.deltaTime;
-            valor2delete = (int)(duracaoContador - duracaoContAux);
+            contador = (int)(duracaoContador - duracaoContAux);
         }
-        else valor2delete = 0;
+        else contador = 0;
 
 
         if (duracaoContAux >= duracaoContador)

@@ -8,7 +8,7 @@ public class ZerarJogo : MonoBehaviour {
 	public float duracaoContAux;
 	public float duracaoContador;
 	public bool permissao;
-	private int dc;
+	private int contador;
 	public GUISkin skin_contador;
 	
 	void Start () {
@@ -17,17 +17,17 @@ public class ZerarJogo : MonoBehaviour {
 	}
 	
 	void Update () {
-		dc = (int) duracaoContador;
+		contador = (int) duracaoContador;
 		if(!permissao)
 		{
 			duracaoContAux+=Time.deltaTime;
-			// Truncation of the remaining time: with duracaoContador 5 and 0.3s elapsed, dc is
+			// Truncation of the remaining time: with duracaoContador 5 and 0.3s elapsed, contador is
 			// (int)4.7 = 4, so the label shows 4 first and hides for the final second.
-			dc = (int)(duracaoContador - duracaoContAux);
+			contador = (int)(duracaoContador - duracaoContAux);
 		}
 		else
 		{
-			dc = 0;
+			contador = 0;
 		}
 		if(duracaoContAux >= duracaoContador)
 		{
@@ -51,8 +51,8 @@ public class ZerarJogo : MonoBehaviour {
 	{
 		GUI.skin = skin_contador;
 		int tamanhoFonteContador = Screen.width/10;
-		if (dc > 0) {
-			GUI.Label(new Rect(0, Screen.height/2, Screen.width, Screen.height/2), "<size="+tamanhoFonteContador+">    "+dc+"</size>");
+		if (contador > 0) {
+			GUI.Label(new Rect(0, Screen.height/2, Screen.width, Screen.height/2), "<size="+tamanhoFonteContador+">    "+contador+"</size>");
 		}
 	}
 }
