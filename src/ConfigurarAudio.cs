@@ -62,9 +62,7 @@ public class ConfigurarAudio : MonoBehaviour
 			PlayerPrefs.SetInt ("volume_musica_de_fundo", volume_musica_de_fundo);
 		}
 		// Steps of 0..10 map to AudioSource volume 0.0..1.0, for example 7 gives 0.7.
-		float valor = (float)volume_musica_de_fundo;
-		float fsr = valor / 10.0f;
-		iconMusic.volume = fsr;
+		iconMusic.volume = volume_musica_de_fundo / 10.0f;
 		if (volume_som_cavalo_correndo < 0) {
 			volume_som_cavalo_correndo = 0;
 			PlayerPrefs.SetInt ("volume_som_cavalo_correndo", volume_som_cavalo_correndo);
@@ -73,9 +71,7 @@ public class ConfigurarAudio : MonoBehaviour
 			volume_som_cavalo_correndo = 10;
 			PlayerPrefs.SetInt ("volume_som_cavalo_correndo", volume_som_cavalo_correndo);
 		}
-		float valor2 = (float)volume_som_cavalo_correndo;
-		float fsr2 = valor2 / 10.0f;
-		soundCavaloCorrendo.volume = fsr2;
+		soundCavaloCorrendo.volume = volume_som_cavalo_correndo / 10.0f;
 		if (volume_som_cavalo_pulando < 0) {
 			volume_som_cavalo_pulando = 0;
 			PlayerPrefs.SetInt ("volume_som_cavalo_pulando", volume_som_cavalo_pulando);
@@ -84,9 +80,7 @@ public class ConfigurarAudio : MonoBehaviour
 			volume_som_cavalo_pulando = 10;
 			PlayerPrefs.SetInt ("volume_som_cavalo_pulando", volume_som_cavalo_pulando);
 		}
-		float valor3 = (float)volume_som_cavalo_pulando;
-		float fsr3 = valor3 / 10.0f;
-		soundCavaloPulando.volume = fsr3;
+		soundCavaloPulando.volume = volume_som_cavalo_pulando / 10.0f;
 		if (volume_som_flor_abrindo < 0) {
 			volume_som_flor_abrindo = 0;
 			PlayerPrefs.SetInt ("volume_som_flor_abrindo", volume_som_flor_abrindo);
@@ -95,10 +89,8 @@ public class ConfigurarAudio : MonoBehaviour
 			volume_som_flor_abrindo = 10;
 			PlayerPrefs.SetInt ("volume_som_flor_abrindo", volume_som_flor_abrindo);
 		}
-		float valor4 = (float)volume_som_flor_abrindo;
 		// The flower sound is divided by 20, so its maximum is 0.5; step 7 gives 0.35.
-		float fsr4 = valor4 / 20.0f;
-		soundFlorAbrindo.volume = fsr4;
+		soundFlorAbrindo.volume = volume_som_flor_abrindo / 20.0f;
 
 		GUI.skin = skin_volume;
 		// Font size scales with screen width, so 1500 pixels wide gives size 100.

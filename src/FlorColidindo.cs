@@ -24,11 +24,9 @@ public class FlorColidindo : MonoBehaviour {
 			PlayerPrefs.SetInt ("volume_som_flor_abrindo", volSom);
 		}
 		
-		float volClick = (float)volSom;
 		// Divides by 20, so the loudest setting gives only half volume: 10 becomes 0.5 and 4
 		// becomes 0.2.
-		float backAudioSourceV20 = (float)volClick /20;
-		soundFlorAbrindo.volume = backAudioSourceV20;
+		soundFlorAbrindo.volume = volSom / 20f;
 	}
 
 	void OnTriggerEnter2D(Collider2D o){
@@ -44,14 +42,13 @@ public class FlorColidindo : MonoBehaviour {
 			pontos_atualizar++;
 			PlayerPrefs.SetInt("pontos",pontos_atualizar);
 
-			float timebj = PlayerPrefs.GetFloat("tempo_da_fase");
+			float tempo_da_fase = PlayerPrefs.GetFloat("tempo_da_fase");
 			// The cast drops the fractional part before the bonus is added, for example 12.7
 			// becomes 12 and then 13.5.
-			int timebjint = (int)timebj;
-			timebj = (float)timebjint;
-			timebj += 1.5f;
+			tempo_da_fase = (int)tempo_da_fase;
+			tempo_da_fase += 1.5f;
 
-			PlayerPrefs.SetFloat("tempo_da_fase",timebj);
+			PlayerPrefs.SetFloat("tempo_da_fase",tempo_da_fase);
 		}
 	}
 

@@ -22,9 +22,7 @@ public class FlorColidindoFloresFinais : MonoBehaviour {
 			PlayerPrefs.SetInt ("volume_som_flor_abrindo", volSom);
 		}
 		
-		float volClick = (float)volSom;
-		float backAudioSourceV20 = (float)volClick /20;
-		soundFlorAbrindo.volume = backAudioSourceV20;
+		soundFlorAbrindo.volume = volSom / 20f;
 
 	}
 

@@ -19,7 +19,7 @@ public class GameOver : MonoBehaviour {
 		Debug.Log ("alturaTela/3=" + alturaTela);
 
 		int musicaOn = PlayerPrefs.GetInt ("musica_ativada");
-		if (musicaOn == (int)0) {		//0=desa
+		if (musicaOn == 0) {		//0=desa
 			audioS.mute = true;
 		} else {
 			audioS.mute = false;
