@@ -53,15 +53,13 @@ public class FimDaFase : MonoBehaviour {
 				}
 
 
-				int numeroFase2 = numeroFase;
-
 				// Level 50 is the last one. Passing it pins both keys to 50, sets jogo_zerado and
 				// loads the "Zerou" scene instead of "Jogar51".
-				if(numeroFase2 >= 51){
+				if(numeroFase >= 51){
 
-					numeroFase2 = 50;
-					PlayerPrefs.SetInt("numero_fase",numeroFase2);
-					PlayerPrefs.SetInt("max_fase",numeroFase2);
+					numeroFase = 50;
+					PlayerPrefs.SetInt("numero_fase",numeroFase);
+					PlayerPrefs.SetInt("max_fase",numeroFase);
 					PlayerPrefs.SetInt("jogo_zerado",1);
 					Debug.Log("Zerou jogo !!!");
 					Application.LoadLevel("Zerou");
@@ -70,9 +68,9 @@ public class FimDaFase : MonoBehaviour {
 				}else{
 
 
-				Debug.Log("Abrir fase = "+numeroFase2);
+				Debug.Log("Abrir fase = "+numeroFase);
 				//reaplicar botao de transicao para a nova partida
-				Application.LoadLevel("Jogar"+numeroFase2);
+				Application.LoadLevel("Jogar"+numeroFase);
 				}
 			}
 		
