@@ -82,13 +82,13 @@ public class EscolherPlayer : MonoBehaviour {
 	void OnGUI(){
 
 		//pegando o idioma de PlayerPrefs
-		int idioma_thing = PlayerPrefs.GetInt ("language");
+		int idioma = PlayerPrefs.GetInt ("language");
 		//valores existentes 0 a 91
 		string text_prefs = "SELECT";
 		// Keys are ColaFlor.language values. A value with no case keeps the "SELECT" default.
 		// Cases that set an empty string rely on a sprite caption enabled in the same case; the
 		// text button is still drawn, with no visible label.
-		switch (idioma_thing) {
+		switch (idioma) {
 			//english
 		case (int)ColaFlor.language.ingles:
 			Debug.Log ("language = ingles");

@@ -37,7 +37,7 @@ public class GameOver : MonoBehaviour {
 		//aumenta o tamanho da letra no GUI
 		GUI.skin = skin_contador;
 
-		int aux = Screen.width / 20;
+		int tamFonte = Screen.width / 20;
 		int countInt = (int)duracaoContador;
 		if (permissao == false) {
 			countInt = (int)(duracaoContador - duracaoContAux);
@@ -50,11 +50,11 @@ public class GameOver : MonoBehaviour {
 
 		int numeroFase = PlayerPrefs.GetInt ("numero_fase");
 
-		string auxBot3 = "Continuar na Fase " + numeroFase;
+		string txt_botao_continuar = "Continuar na Fase " + numeroFase;
 
 		//retry button
 		if (GUI.Button (new Rect(0, alturaTela* 0, Screen.width, alturaTela), 
-		                "<size="+aux+">"+auxBot3+"</size>")) 
+		                "<size="+tamFonte+">"+txt_botao_continuar+"</size>")) 
 		{
 			
 			Debug.Log ("Game Over - Reabrir a fase = " + numeroFase);
@@ -63,11 +63,11 @@ public class GameOver : MonoBehaviour {
 		}else if(permissao == false){
 			// The label adds 1 so a 3-second countdown shows 3, 2, 1 instead of 2, 1, 0; pressing
 			// it has no effect.
-			if (GUI.Button(new Rect (0, alturaTela * 1, Screen.width, alturaTela), "<size="+aux+">"+(countInt+1)+"</size>")) 
+			if (GUI.Button(new Rect (0, alturaTela * 1, Screen.width, alturaTela), "<size="+tamFonte+">"+(countInt+1)+"</size>")) 
 			{
 				//do nothing
 			} 
-		}else if (GUI.Button(new Rect (0, alturaTela * 1, Screen.width, alturaTela), "<size="+aux+">Voltar para o Menu Inicial</size>") && permissao == true) 
+		}else if (GUI.Button(new Rect (0, alturaTela * 1, Screen.width, alturaTela), "<size="+tamFonte+">Voltar para o Menu Inicial</size>") && permissao == true) 
 		{
 			Debug.Log ("MENU ITEM - Voltar para menu inicial");
 			Application.LoadLevel("Titulo");
