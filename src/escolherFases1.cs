@@ -139,77 +139,77 @@ public class escolherFases1 : MonoBehaviour
 		Debug.Log ("valor_fase vf = " + valor_armazenado);
 		
 		// This offset is added to every level number below. At 0, the icons match levels 1 to 10.
-		int teste = 0;
+		int inicio_fase = 0;
 		// The current level always shows the marker, even if it is above max_fase. Other levels
 		// show a closed lock when they are above max_fase and an open lock otherwise. For example,
 		// with max_fase 3 and current 2: level 1 is open, level 2 shows the marker, level 3 is
 		// open, and levels 4 to 10 are locked.
-		if (valor_armazenado_fase == 1+teste) {
+		if (valor_armazenado_fase == 1+inicio_fase) {
 			cavalo_1.enabled = true;
-		} else if (valor_armazenado < 1+teste) {
+		} else if (valor_armazenado < 1+inicio_fase) {
 			cadeado_trancado_1.enabled = true;
 		} else {
 			cadeado_aberto_1.enabled = true;
 		}
-		if (valor_armazenado_fase == 2+teste) {
+		if (valor_armazenado_fase == 2+inicio_fase) {
 			cavalo_2.enabled = true;
-		} else if (valor_armazenado < 2 + teste) {
+		} else if (valor_armazenado < 2 + inicio_fase) {
 			cadeado_trancado_2.enabled = true;
 		} else {
 			cadeado_aberto_2.enabled = true;
 		}
-		if (valor_armazenado_fase == 3+teste) {
+		if (valor_armazenado_fase == 3+inicio_fase) {
 			cavalo_3.enabled = true;
-		} else if (valor_armazenado < 3 + teste) {
+		} else if (valor_armazenado < 3 + inicio_fase) {
 			cadeado_trancado_3.enabled = true;
 		} else {
 			cadeado_aberto_3.enabled = true;
 		}
-		if (valor_armazenado_fase == 4+teste) {
+		if (valor_armazenado_fase == 4+inicio_fase) {
 			cavalo_4.enabled = true;
-		} else if (valor_armazenado < 4 + teste) {
+		} else if (valor_armazenado < 4 + inicio_fase) {
 			cadeado_trancado_4.enabled = true;
 		} else {
 			cadeado_aberto_4.enabled = true;
 		}
-		if (valor_armazenado_fase == 5+teste) {
+		if (valor_armazenado_fase == 5+inicio_fase) {
 			cavalo_5.enabled = true;
-		} else if (valor_armazenado < 5 + teste) {
+		} else if (valor_armazenado < 5 + inicio_fase) {
 			cadeado_trancado_5.enabled = true;
 		} else {
 			cadeado_aberto_5.enabled = true;
 		}
-		if (valor_armazenado_fase == 6+teste) {
+		if (valor_armazenado_fase == 6+inicio_fase) {
 			cavalo_6.enabled = true;
-		} else if (valor_armazenado < 6 + teste) {
+		} else if (valor_armazenado < 6 + inicio_fase) {
 			cadeado_trancado_6.enabled = true;
 		} else {
 			cadeado_aberto_6.enabled = true;
 		}
-		if (valor_armazenado_fase == 7+teste) {
+		if (valor_armazenado_fase == 7+inicio_fase) {
 			cavalo_7.enabled = true;
-		} else if (valor_armazenado < 7 + teste) {
+		} else if (valor_armazenado < 7 + inicio_fase) {
 			cadeado_trancado_7.enabled = true;
 		} else {
 			cadeado_aberto_7.enabled = true;
 		}
-		if (valor_armazenado_fase == 8+teste) {
+		if (valor_armazenado_fase == 8+inicio_fase) {
 			cavalo_8.enabled = true;
-		} else if (valor_armazenado < 8 + teste)	 {
+		} else if (valor_armazenado < 8 + inicio_fase)	 {
 			cadeado_trancado_8.enabled = true;
 		} else {
 			cadeado_aberto_8.enabled = true;
 		}
-		if (valor_armazenado_fase == 9+teste) {
+		if (valor_armazenado_fase == 9+inicio_fase) {
 			cavalo_9.enabled = true;
-		} else if (valor_armazenado < 9 + teste) {
+		} else if (valor_armazenado < 9 + inicio_fase) {
 			cadeado_trancado_9.enabled = true;
 		} else {
 			cadeado_aberto_9.enabled = true;
 		}
-		if (valor_armazenado_fase == 10+teste) {
+		if (valor_armazenado_fase == 10+inicio_fase) {
 			cavalo_10.enabled = true;
-		} else if (valor_armazenado < 10 + teste) {
+		} else if (valor_armazenado < 10 + inicio_fase) {
 			cadeado_trancado_10.enabled = true;
 		} else {
 			cadeado_aberto_10.enabled = true;

@@ -188,7 +188,6 @@ public class escolherFases4 : MonoBehaviour {
 		// An unset "max_fase" reads as 0, so every slot not holding the current stage shows a
 		// closed lock.
 		int fase_maxima = PlayerPrefs.GetInt ("max_fase");
-		int fase_atual_2 = PlayerPrefs.GetInt ("numero_fase");
 		
 		Debug.Log ("valor_fase vf = " + fase_maxima );
 		
@@ -199,7 +198,7 @@ public class escolherFases4 : MonoBehaviour {
 		// Otherwise a slot is locked only when its stage exceeds max_fase. For example, with
 		// current 33 and max 34, slots 31, 32 and 34 are open, 33 has the horse, and 35–40 are
 		// locked.
-		if(fase_atual_2 == (1+ inicio_fase)){
+		if(fase_atual == (1+ inicio_fase)){
 			cavalo_1.enabled = true;
 		}else{
 			if(fase_maxima < (1+ inicio_fase)){
@@ -209,7 +208,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (2+ inicio_fase)){
+		if(fase_atual == (2+ inicio_fase)){
 			cavalo_2.enabled = true;
 		}else{
 			if(fase_maxima < (2+ inicio_fase)){
@@ -219,7 +218,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (3+ inicio_fase)){
+		if(fase_atual == (3+ inicio_fase)){
 			cavalo_3.enabled = true;
 		}else{
 			if(fase_maxima < (3+ inicio_fase)){
@@ -229,7 +228,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (4+ inicio_fase)){
+		if(fase_atual == (4+ inicio_fase)){
 			cavalo_4.enabled = true;
 		}else{
 			if(fase_maxima < (4+ inicio_fase)){
@@ -239,7 +238,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (5+ inicio_fase)){
+		if(fase_atual == (5+ inicio_fase)){
 			cavalo_5.enabled = true;
 		}else{
 			if(fase_maxima < (5+ inicio_fase)){
@@ -249,7 +248,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (6+ inicio_fase)){
+		if(fase_atual == (6+ inicio_fase)){
 			cavalo_6.enabled = true;
 		}else{
 			if(fase_maxima < (6+ inicio_fase)){
@@ -259,7 +258,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (7+ inicio_fase)){
+		if(fase_atual == (7+ inicio_fase)){
 			cavalo_7.enabled = true;
 		}else{
 			if(fase_maxima < (7+ inicio_fase)){
@@ -269,7 +268,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (8+ inicio_fase)){
+		if(fase_atual == (8+ inicio_fase)){
 			cavalo_8.enabled = true;
 		}else{
 			if(fase_maxima < (8+ inicio_fase)){
@@ -279,7 +278,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (9+ inicio_fase)){
+		if(fase_atual == (9+ inicio_fase)){
 			cavalo_9.enabled = true;
 		}else{
 			if(fase_maxima < (9+ inicio_fase)){
@@ -289,7 +288,7 @@ public class escolherFases4 : MonoBehaviour {
 			}
 		}
 		
-		if(fase_atual_2 == (10+ inicio_fase)){
+		if(fase_atual == (10+ inicio_fase)){
 			cavalo_10.enabled = true;
 		}else{
 			if(fase_maxima < (10+ inicio_fase)){
