@@ -862,7 +862,7 @@ public class escolherFases2 : MonoBehaviour {
 		//ao colocar o numero na variavel, a ancora se desfaz. assim o texto
 		//exibido fica correto, e sem quebrar.
 		//hightlight do numero da fase ficou centralizado em relação ao cavalo.
-		string numeroAncora = "     ";
+		string espaco = "     ";
 		
 		//caso ao completar a fase atual o numero da próxima fase, não chegar a 11 na PlayerPref "max_fase",
 		//ao procurar na fase1eam2, seta a textura do botao para desativada,
@@ -875,7 +875,7 @@ public class escolherFases2 : MonoBehaviour {
 		}
 		// GUI.Button returns true on the click event. Because later buttons sit in else branches,
 		// they are not drawn during the pass in which an earlier one is clicked.
-		if (GUI.Button (new Rect (0,alturaTela*0 , Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"11</size>")) 
+		if (GUI.Button (new Rect (0,alturaTela*0 , Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"11</size>")) 
 		{
 			// A locked button still reacts to clicks. This check is what stops a locked stage from
 			// loading.
@@ -893,7 +893,7 @@ public class escolherFases2 : MonoBehaviour {
 			if(valorIntFase < 12){
 				GUI.skin = skin_desativado;
 			}
-			if (GUI.Button (new Rect (Screen.width/2,alturaTela*0, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"12</size>"))
+			if (GUI.Button (new Rect (Screen.width/2,alturaTela*0, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"12</size>"))
 			{
 				if (valorIntFase >= 12){
 					Debug.Log ("MENU ITEM = Fase 12");
@@ -905,7 +905,7 @@ public class escolherFases2 : MonoBehaviour {
 				if(valorIntFase < 13){
 					GUI.skin = skin_desativado;
 				}
-				if (GUI.Button (new Rect (0,alturaTela*1, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"13</size>"))
+				if (GUI.Button (new Rect (0,alturaTela*1, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"13</size>"))
 				{
 					if (valorIntFase >= 13){
 						Debug.Log ("MENU ITEM = Fase 13");
@@ -917,7 +917,7 @@ public class escolherFases2 : MonoBehaviour {
 					if(valorIntFase < 14){
 						GUI.skin = skin_desativado;
 					}
-					if (GUI.Button (new Rect (Screen.width/2,alturaTela*1, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"14</size>"))
+					if (GUI.Button (new Rect (Screen.width/2,alturaTela*1, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"14</size>"))
 					{
 						if (valorIntFase >= 14){
 							Debug.Log ("MENU ITEM = Fase 14");
@@ -929,7 +929,7 @@ public class escolherFases2 : MonoBehaviour {
 						if(valorIntFase < 15){
 							GUI.skin = skin_desativado;
 						}
-						if (GUI.Button (new Rect (0,alturaTela*2, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"15</size>"))
+						if (GUI.Button (new Rect (0,alturaTela*2, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"15</size>"))
 						{
 							if (valorIntFase >= 15){
 								Debug.Log ("MENU ITEM = Fase 15");
@@ -941,7 +941,7 @@ public class escolherFases2 : MonoBehaviour {
 							if(valorIntFase < 16){
 								GUI.skin = skin_desativado;
 							}
-							if (GUI.Button (new Rect (Screen.width/2,alturaTela*2, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"16</size>"))
+							if (GUI.Button (new Rect (Screen.width/2,alturaTela*2, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"16</size>"))
 							{
 								if (valorIntFase >= 16){
 									Debug.Log ("MENU ITEM = Fase 16");
@@ -953,7 +953,7 @@ public class escolherFases2 : MonoBehaviour {
 								if(valorIntFase < 17){
 									GUI.skin = skin_desativado;
 								}
-								if (GUI.Button (new Rect (0,alturaTela*3, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"17</size>"))
+								if (GUI.Button (new Rect (0,alturaTela*3, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"17</size>"))
 								{
 									if (valorIntFase >= 17){
 										Debug.Log ("MENU ITEM = Fase 17");
@@ -965,7 +965,7 @@ public class escolherFases2 : MonoBehaviour {
 									if(valorIntFase < 18){
 										GUI.skin = skin_desativado;
 									}
-									if (GUI.Button (new Rect (Screen.width/2,alturaTela*3, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"18</size>"))
+									if (GUI.Button (new Rect (Screen.width/2,alturaTela*3, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"18</size>"))
 									{
 										if (valorIntFase >= 18){
 											Debug.Log ("MENU ITEM = Fase 18");
@@ -977,7 +977,7 @@ public class escolherFases2 : MonoBehaviour {
 										if(valorIntFase < 19){
 											GUI.skin = skin_desativado;
 										}
-										if (GUI.Button (new Rect (0,alturaTela*4, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"19</size>"))
+										if (GUI.Button (new Rect (0,alturaTela*4, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"19</size>"))
 										{
 											if (valorIntFase >= 19){
 												Debug.Log ("MENU ITEM = Fase 19");
@@ -989,7 +989,7 @@ public class escolherFases2 : MonoBehaviour {
 											if(valorIntFase < 20){
 												GUI.skin = skin_desativado;
 											}
-											if (GUI.Button (new Rect (Screen.width/2,alturaTela*4, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + numeroAncora +"20</size>"))
+											if (GUI.Button (new Rect (Screen.width/2,alturaTela*4, Screen.width/2, alturaTela),"<size=" + tamanhoTextoBotoes + ">" + espaco +"20</size>"))
 											{
 												if (valorIntFase >= 20){
 													Debug.Log ("MENU ITEM = Fase 20");

@@ -885,7 +885,7 @@ public class escolherFases3 : MonoBehaviour {
 		
 		// These spaces push the stage number to the right inside the button, clear of the image in
 		// the skin.
-		string target = "     ";//imagem invisivel
+		string espaco = "     ";//imagem invisivel
 		
 		//BOTÃO FASE 21
 		//se o valor for menor que 21, o skin fica desativado
@@ -898,7 +898,7 @@ public class escolherFases3 : MonoBehaviour {
 		// Buttons go in two columns of half the screen width. Odd stages are on the left and even
 		// stages on the right, and stage S sits in row (S-21)/2. For example, stage 25 is row 2,
 		// at y = alturaTela*2.
-		if(GUI.Button(new Rect(0, alturaTela*0, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"21</size>")){
+		if(GUI.Button(new Rect(0, alturaTela*0, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"21</size>")){
 			
 			// A locked button still reacts to clicks, so the unlock rule has to be checked again
 			// here. Only unlocked stages store their number and move on to the player selection
@@ -915,7 +915,7 @@ public class escolherFases3 : MonoBehaviour {
 				GUI.skin = skin_desativado;
 			}
 			
-			if(GUI.Button(new Rect(Screen.width/2, alturaTela*0, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"22</size>")){
+			if(GUI.Button(new Rect(Screen.width/2, alturaTela*0, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"22</size>")){
 				
 				if (valor_fase >= (22+0)) {
 					Debug.Log ("MENU ITEM = Fase 22");
@@ -929,7 +929,7 @@ public class escolherFases3 : MonoBehaviour {
 					GUI.skin = skin_desativado;
 				}
 				
-				if(GUI.Button(new Rect(0, alturaTela*1, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"23</size>")){
+				if(GUI.Button(new Rect(0, alturaTela*1, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"23</size>")){
 					
 					if (valor_fase >= (23+0)) {
 						Debug.Log ("MENU ITEM = Fase 23");
@@ -944,7 +944,7 @@ public class escolherFases3 : MonoBehaviour {
 						GUI.skin = skin_desativado;
 					}
 					
-					if(GUI.Button(new Rect(Screen.width/2, alturaTela*1, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"24</size>")){
+					if(GUI.Button(new Rect(Screen.width/2, alturaTela*1, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"24</size>")){
 						
 						if (valor_fase >= (24+0)) {
 							Debug.Log ("MENU ITEM = Fase 24");
@@ -959,7 +959,7 @@ public class escolherFases3 : MonoBehaviour {
 							GUI.skin = skin_desativado;
 						}
 						
-						if(GUI.Button(new Rect(0, alturaTela*2, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"25</size>")){
+						if(GUI.Button(new Rect(0, alturaTela*2, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"25</size>")){
 							
 							if (valor_fase >= (25+0)) {
 								Debug.Log ("MENU ITEM = Fase 25");
@@ -973,7 +973,7 @@ public class escolherFases3 : MonoBehaviour {
 								GUI.skin = skin_desativado;
 							}
 							
-							if(GUI.Button(new Rect(Screen.width/2, alturaTela*2, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"26</size>")){
+							if(GUI.Button(new Rect(Screen.width/2, alturaTela*2, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"26</size>")){
 								
 								if (valor_fase >= (26+0)) {
 									Debug.Log ("MENU ITEM = Fase 26");
@@ -987,7 +987,7 @@ public class escolherFases3 : MonoBehaviour {
 									GUI.skin = skin_desativado;
 								}
 								
-								if(GUI.Button(new Rect(0, alturaTela*3, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"27</size>")){
+								if(GUI.Button(new Rect(0, alturaTela*3, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"27</size>")){
 									
 									if (valor_fase >= (27+0)) {
 										Debug.Log ("MENU ITEM = Fase 27");
@@ -1001,7 +1001,7 @@ public class escolherFases3 : MonoBehaviour {
 										GUI.skin = skin_desativado;
 									}
 									
-									if(GUI.Button(new Rect(Screen.width/2, alturaTela*3, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"28</size>")){
+									if(GUI.Button(new Rect(Screen.width/2, alturaTela*3, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"28</size>")){
 										
 										if (valor_fase >= (28+0)) {
 											Debug.Log ("MENU ITEM = Fase 28");
@@ -1015,7 +1015,7 @@ public class escolherFases3 : MonoBehaviour {
 											GUI.skin = skin_desativado;
 										}
 										
-										if(GUI.Button(new Rect(0, alturaTela*4, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"29</size>")){
+										if(GUI.Button(new Rect(0, alturaTela*4, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"29</size>")){
 											
 											if (valor_fase >= (29+0)) {
 												Debug.Log ("MENU ITEM = Fase 29");
@@ -1029,7 +1029,7 @@ public class escolherFases3 : MonoBehaviour {
 												GUI.skin = skin_desativado;
 											}
 											
-											if(GUI.Button(new Rect(Screen.width/2, alturaTela*4, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+target+"30</size>")){
+											if(GUI.Button(new Rect(Screen.width/2, alturaTela*4, Screen.width/2, alturaTela), "<size="+textoTamanho+">"+espaco+"30</size>")){
 												
 												if (valor_fase >= (30+0)) {
 													Debug.Log ("MENU ITEM = Fase 30");

@@ -723,7 +723,7 @@ public class escolherFases4 : MonoBehaviour {
 		int textSize = Screen.width / 15;
 		
 		// The leading spaces push the stage number right within its half-width button.
-		string repeatVar = "     ";
+		string espaco = "     ";
 		
 		// GUI.skin is only ever switched to the disabled skin here and never back to skin_ativado.
 		// This holds because unlocking is monotonic: if stage n is locked, every later stage is
@@ -736,7 +736,7 @@ public class escolherFases4 : MonoBehaviour {
 		// Each later stage button sits in the else branch of the previous one. In an event where a
 		// button reports a tap, the buttons after it are not drawn. The tap then loads another
 		// scene, so the page is not seen again.
-		if (GUI.Button(new Rect(0, alturaTela * 0, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "31</size>")) {
+		if (GUI.Button(new Rect(0, alturaTela * 0, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "31</size>")) {
 			
 			// A locked stage is still drawn as a button. Tapping it does nothing, because this
 			// check repeats the unlock rule.
@@ -755,7 +755,7 @@ public class escolherFases4 : MonoBehaviour {
 			// Stage 31+k is placed in column k % 2, which picks the left or right half of the
 			// width, and row k / 2. For example, stage 38 is k=7, so it goes in the right column
 			// of row 3.
-			if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 0, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "32</size>")) {
+			if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 0, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "32</size>")) {
 				
 				if(valor_maxima_fase >= 32){
 					Debug.Log("MENU ITEM = Fase 32");
@@ -767,7 +767,7 @@ public class escolherFases4 : MonoBehaviour {
 					GUI.skin = skin_desativado;
 				}
 				
-				if (GUI.Button(new Rect(0, alturaTela * 1, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "33</size>")) {
+				if (GUI.Button(new Rect(0, alturaTela * 1, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "33</size>")) {
 					
 					if(valor_maxima_fase >= 33){
 						Debug.Log("MENU ITEM = Fase 33");
@@ -779,7 +779,7 @@ public class escolherFases4 : MonoBehaviour {
 						GUI.skin = skin_desativado;
 					}
 					
-					if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 1, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "34</size>")) {
+					if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 1, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "34</size>")) {
 						
 						if(valor_maxima_fase >= 34){
 							Debug.Log("MENU ITEM = Fase 34");
@@ -791,7 +791,7 @@ public class escolherFases4 : MonoBehaviour {
 							GUI.skin = skin_desativado;
 						}
 						
-						if (GUI.Button(new Rect(0, alturaTela * 2, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "35</size>")) {
+						if (GUI.Button(new Rect(0, alturaTela * 2, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "35</size>")) {
 							
 							if(valor_maxima_fase >= 35){
 								Debug.Log("MENU ITEM = Fase 35");
@@ -803,7 +803,7 @@ public class escolherFases4 : MonoBehaviour {
 								GUI.skin = skin_desativado;
 							}
 							
-							if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 2, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "36</size>")) {
+							if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 2, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "36</size>")) {
 								
 								if(valor_maxima_fase >= 36){
 									Debug.Log("MENU ITEM = Fase 36");
@@ -815,7 +815,7 @@ public class escolherFases4 : MonoBehaviour {
 									GUI.skin = skin_desativado;
 								}
 								
-								if (GUI.Button(new Rect(0, alturaTela * 3, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "37</size>")) {
+								if (GUI.Button(new Rect(0, alturaTela * 3, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "37</size>")) {
 									
 									if(valor_maxima_fase >= 37){
 										Debug.Log("MENU ITEM = Fase 37");
@@ -827,7 +827,7 @@ public class escolherFases4 : MonoBehaviour {
 										GUI.skin = skin_desativado;
 									}
 									
-									if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 3, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "38</size>")) {
+									if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 3, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "38</size>")) {
 										
 										if(valor_maxima_fase >= 38){
 											Debug.Log("MENU ITEM = Fase 38");
@@ -839,7 +839,7 @@ public class escolherFases4 : MonoBehaviour {
 											GUI.skin = skin_desativado;
 										}
 										
-										if (GUI.Button(new Rect(0, alturaTela * 4, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "39</size>")) {
+										if (GUI.Button(new Rect(0, alturaTela * 4, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "39</size>")) {
 											
 											if(valor_maxima_fase >= 39){
 												Debug.Log("MENU ITEM = Fase 39");
@@ -851,7 +851,7 @@ public class escolherFases4 : MonoBehaviour {
 												GUI.skin = skin_desativado;
 											}
 											
-											if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 4, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + repeatVar + "40</size>")) {
+											if (GUI.Button(new Rect(Screen.width / 2, alturaTela * 4, Screen.width / 2, alturaTela), "<size=" + textSize + ">" + espaco + "40</size>")) {
 												
 												if(valor_maxima_fase >= 40){
 													Debug.Log("MENU ITEM = Fase 40");
