@@ -112,8 +112,8 @@ public class LanguageSelect12 : MonoBehaviour {
                 // value.
                 PlayerPrefs.SetInt ("language", (int)'Y');
                 // A missing "numero_fase" key reads as 0, so first play goes to player selection.
-                int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                if (zera_numero_fase == 0)
+                int fase = PlayerPrefs.GetInt("numero_fase");
+                if (fase == 0)
                 {
                     Application.LoadLevel("PlayerSelect");
                 }

@@ -113,8 +113,8 @@ public class LanguageSelect2 : MonoBehaviour {
                 PlayerPrefs.SetInt ("language", (int)'\t');
                 // A zero or missing "numero_fase" sends the player to PlayerSelect. Any other
                 // value goes to Titulo.
-                int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                if (zera_numero_fase == 0)
+                int fase = PlayerPrefs.GetInt("numero_fase");
+                if (fase == 0)
                 {
                     Application.LoadLevel("PlayerSelect");
                 }
@@ -135,8 +135,8 @@ public class LanguageSelect2 : MonoBehaviour {
                 {
                     Debug.Log("MENU ITEM = Bengales - bangladesh");
                     PlayerPrefs.SetInt ("language", (int)'\n');
-                    int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                    if (zera_numero_fase == 0)
+                    int fase = PlayerPrefs.GetInt("numero_fase");
+                    if (fase == 0)
                     {
                         Application.LoadLevel("PlayerSelect");
                     }
@@ -152,8 +152,8 @@ public class LanguageSelect2 : MonoBehaviour {
                     {
                         Debug.Log("MENU ITEM = alemao");
                         PlayerPrefs.SetInt ("language", (int)'\v');
-                        int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                        if (zera_numero_fase == 0)
+                        int fase = PlayerPrefs.GetInt("numero_fase");
+                        if (fase == 0)
                         {
                             Application.LoadLevel("PlayerSelect");
                         }
@@ -168,8 +168,8 @@ public class LanguageSelect2 : MonoBehaviour {
                         {
                             Debug.Log("MENU ITEM = Italiano");
                             PlayerPrefs.SetInt ("language", (int)'\f');
-                            int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                            if (zera_numero_fase == 0)
+                            int fase = PlayerPrefs.GetInt("numero_fase");
+                            if (fase == 0)
                             {
                                 Application.LoadLevel("PlayerSelect");
                             }
@@ -186,8 +186,8 @@ public class LanguageSelect2 : MonoBehaviour {
                             {
                                 Debug.Log("MENU ITEM = coreano");
                                 PlayerPrefs.SetInt ("language", (int)'\r');
-                                int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                if (zera_numero_fase == 0)
+                                int fase = PlayerPrefs.GetInt("numero_fase");
+                                if (fase == 0)
                                 {
                                     Application.LoadLevel("PlayerSelect");
                                 }
@@ -203,8 +203,8 @@ public class LanguageSelect2 : MonoBehaviour {
                                 {
                                     Debug.Log("MENU ITEM = indonesia - indonesio");
                                     PlayerPrefs.SetInt ("language", (int)'\x000E');
-                                    int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                    if (zera_numero_fase == 0)
+                                    int fase = PlayerPrefs.GetInt("numero_fase");
+                                    if (fase == 0)
                                     {
                                         Application.LoadLevel("PlayerSelect");
                                     }
@@ -220,8 +220,8 @@ public class LanguageSelect2 : MonoBehaviour {
                                     {
                                         Debug.Log("MENU ITEM = Malasia - malaio");
                                         PlayerPrefs.SetInt ("language", (int)'\x000F');
-                                        int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                        if (zera_numero_fase == 0)
+                                        int fase = PlayerPrefs.GetInt("numero_fase");
+                                        if (fase == 0)
                                         {
                                             Application.LoadLevel("PlayerSelect");
                                         }
@@ -238,8 +238,8 @@ public class LanguageSelect2 : MonoBehaviour {
                                         {
                                             Debug.Log("MENU ITEM = japones");
                                             PlayerPrefs.SetInt ("language", (int)'\b');
-                                            int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                            if (zera_numero_fase == 0)
+                                            int fase = PlayerPrefs.GetInt("numero_fase");
+                                            if (fase == 0)
                                             {
                                                 Application.LoadLevel("PlayerSelect");
                                             }

@@ -107,8 +107,8 @@ public class LanguageSelect3 : MonoBehaviour {
                 PlayerPrefs.SetInt ("language", (int)'\x0011');
                 // First play, with the stored value at 0 or unset, opens PlayerSelect. Otherwise
                 // Titulo opens.
-                int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                if (zera_numero_fase == 0)
+                int fase = PlayerPrefs.GetInt("numero_fase");
+                if (fase == 0)
                 {
                     Application.LoadLevel("PlayerSelect");
                 }
@@ -127,8 +127,8 @@ public class LanguageSelect3 : MonoBehaviour {
                 {
                     Debug.Log("MENU ITEM = Tailandes - Tailandia");
                     PlayerPrefs.SetInt ("language", (int)'\x0012');
-                    int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                    if (zera_numero_fase == 0)
+                    int fase = PlayerPrefs.GetInt("numero_fase");
+                    if (fase == 0)
                     {
                         Application.LoadLevel("PlayerSelect");
                     }
@@ -144,8 +144,8 @@ public class LanguageSelect3 : MonoBehaviour {
                     {
                         Debug.Log("MENU ITEM = Polones - Polonia");
                         PlayerPrefs.SetInt ("language", (int)'\x0013');
-                        int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                        if (zera_numero_fase == 0)
+                        int fase = PlayerPrefs.GetInt("numero_fase");
+                        if (fase == 0)
                         {
                             Application.LoadLevel("PlayerSelect");
                         }
@@ -160,8 +160,8 @@ public class LanguageSelect3 : MonoBehaviour {
                         {
                             Debug.Log("MENU ITEM = Holandes - Paises Baixos - Holanda");
                             PlayerPrefs.SetInt ("language", (int)'\x0014');
-                            int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                            if (zera_numero_fase == 0)
+                            int fase = PlayerPrefs.GetInt("numero_fase");
+                            if (fase == 0)
                             {
                                 Application.LoadLevel("PlayerSelect");
                             }
@@ -177,8 +177,8 @@ public class LanguageSelect3 : MonoBehaviour {
                             {
                                 Debug.Log("MENU ITEM = Sueco - Suecia");
                                 PlayerPrefs.SetInt ("language", (int)'\x0015');
-                                int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                if (zera_numero_fase == 0)
+                                int fase = PlayerPrefs.GetInt("numero_fase");
+                                if (fase == 0)
                                 {
                                     Application.LoadLevel("PlayerSelect");
                                 }
@@ -194,8 +194,8 @@ public class LanguageSelect3 : MonoBehaviour {
                                 {
                                     Debug.Log("MENU ITEM = finlandes - finlandia");
                                     PlayerPrefs.SetInt ("language", (int)'\x0016');
-                                    int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                    if (zera_numero_fase == 0)
+                                    int fase = PlayerPrefs.GetInt("numero_fase");
+                                    if (fase == 0)
                                     {
                                         Application.LoadLevel("PlayerSelect");
                                     }
@@ -210,8 +210,8 @@ public class LanguageSelect3 : MonoBehaviour {
                                     {
                                         Debug.Log("MENU ITEM = Noruegues - Noruega");
                                         PlayerPrefs.SetInt ("language", (int)'\x0017');
-                                        int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                        if (zera_numero_fase == 0)
+                                        int fase = PlayerPrefs.GetInt("numero_fase");
+                                        if (fase == 0)
                                         {
                                             Application.LoadLevel("PlayerSelect");
                                         }
@@ -228,8 +228,8 @@ public class LanguageSelect3 : MonoBehaviour {
                                         {
                                             Debug.Log("MENU ITEM = javanes");
                                             PlayerPrefs.SetInt ("language", (int)'\x0010');
-                                            int zera_numero_fase = PlayerPrefs.GetInt("numero_fase");
-                                            if (zera_numero_fase == 0)
+                                            int fase = PlayerPrefs.GetInt("numero_fase");
+                                            if (fase == 0)
                                             {
                                                 Application.LoadLevel("PlayerSelect");
                                             }
