@@ -202,108 +202,108 @@ public class escolherFases5 : MonoBehaviour
 		int numero_fase = PlayerPrefs.GetInt ("numero_fase");
 		
 		Debug.Log ("valor_fase vf = " + valor_fase);
-		// Offset of this page. Slot n stands for stage n + M, so slot 1 is stage 41 and slot 10 is
-		// stage 50. Another page of ten would use a different M.
-		int M = 40;
+		// Offset of this page. Slot n stands for stage n + inicio_fase, so slot 1 is stage 41 and
+		// slot 10 is stage 50. Another page of ten would use a different inicio_fase.
+		int inicio_fase = 40;
 		
 		// The checks run in this order: current stage first, then locked, then unlocked. The
 		// current stage shows the cavalo sprite even when it is above max_fase. For example, with
 		// max_fase 43 and numero_fase 42, slot 2 shows cavalo, slot 3 is open and slots 4 to 10
 		// are locked.
-		if (numero_fase == 1 + M){
+		if (numero_fase == 1 + inicio_fase){
 			cavalo_1.enabled = true;
 		}
-		else if (valor_fase < (1 + M)){
+		else if (valor_fase < (1 + inicio_fase)){
 			cadeado_trancado_1.enabled = true;
 		}
 		else{
 			cadeado_aberto_1.enabled = true;
 		}
 		
-		if (numero_fase == 2+M){
+		if (numero_fase == 2+inicio_fase){
 			cavalo_2.enabled = true;
 		}
-		else if (valor_fase < (2+M)){
+		else if (valor_fase < (2+inicio_fase)){
 			cadeado_trancado_2.enabled = true;
 		}
 		else{
 			cadeado_aberto_2.enabled = true;
 		}
 		
-		if (numero_fase == 3+M){
+		if (numero_fase == 3+inicio_fase){
 			cavalo_3.enabled = true;
 		}
-		else if (valor_fase < (3+M)){
+		else if (valor_fase < (3+inicio_fase)){
 			cadeado_trancado_3.enabled = true;
 		}
 		else{
 			cadeado_aberto_3.enabled = true;
 		}
 		
-		if (numero_fase == 4+M){
+		if (numero_fase == 4+inicio_fase){
 			cavalo_4.enabled = true;
 		}
-		else if (valor_fase < (4+M)){
+		else if (valor_fase < (4+inicio_fase)){
 			cadeado_trancado_4.enabled = true;
 		}
 		else{
 			cadeado_aberto_4.enabled = true;
 		}
 		
-		if (numero_fase == 5+M){
+		if (numero_fase == 5+inicio_fase){
 			cavalo_5.enabled = true;
 		}
-		else if (valor_fase < (5+M)){
+		else if (valor_fase < (5+inicio_fase)){
 			cadeado_trancado_5.enabled = true;
 		}
 		else{
 			cadeado_aberto_5.enabled = true;
 		}
 		
-		if (numero_fase == 6+M){
+		if (numero_fase == 6+inicio_fase){
 			cavalo_6.enabled = true;
 		}
-		else if (valor_fase < (6+M)){
+		else if (valor_fase < (6+inicio_fase)){
 			cadeado_trancado_6.enabled = true;
 		}
 		else{
 			cadeado_aberto_6.enabled = true;
 		}
 		
-		if (numero_fase == 7+M){
+		if (numero_fase == 7+inicio_fase){
 			cavalo_7.enabled = true;
 		}
-		else if (valor_fase < (7+M)){
+		else if (valor_fase < (7+inicio_fase)){
 			cadeado_trancado_7.enabled = true;
 		}
 		else{
 			cadeado_aberto_7.enabled = true;
 		}
 		
-		if (numero_fase == 8+M){
+		if (numero_fase == 8+inicio_fase){
 			cavalo_8.enabled = true;
 		}
-		else if (valor_fase < (8+M)){
+		else if (valor_fase < (8+inicio_fase)){
 			cadeado_trancado_8.enabled = true;
 		}
 		else{
 			cadeado_aberto_8.enabled = true;
 		}
 		
-		if (numero_fase == 9+M){
+		if (numero_fase == 9+inicio_fase){
 			cavalo_9.enabled = true;
 		}
-		else if (valor_fase < (9+M)){
+		else if (valor_fase < (9+inicio_fase)){
 			cadeado_trancado_9.enabled = true;
 		}
 		else{
 			cadeado_aberto_9.enabled = true;
 		}
 		
-		if (numero_fase == 10+M){
+		if (numero_fase == 10+inicio_fase){
 			cavalo_10.enabled = true;
 		}
-		else if (valor_fase < (10+M)){
+		else if (valor_fase < (10+inicio_fase)){
 			cadeado_trancado_10.enabled = true;
 		}
 		else{
