@@ -2411,12 +2411,11 @@ public class StartGame : MonoBehaviour
                 }
                 else
                 {
-                    // The float conversion avoids integer division, which would truncate every
+                    // Dividing by 50f avoids integer division, which would truncate every
                     // value below 50 to 0. For example, max_fase 23 gives 23 / 50 * 100 = 46%, and
                     // 7 gives 14%. A value of 1 is forced to 0% because reaching only level 1
                     // means nothing is done yet.
-                    float maxFaseFloat = (float)maxFase;
-                    porcentagem = ((maxFaseFloat / 50f) * 100);
+                    porcentagem = ((maxFase / 50f) * 100);
                 }
             }
 
