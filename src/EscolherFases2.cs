@@ -202,28 +202,28 @@ public class escolherFases2 : MonoBehaviour {
 		
 		// This offset maps slots 1 to 10 onto stages 11 to 20. For example, slot 3 stands for
 		// stage 13.
-		int numeroFase = 10;
+		int inicio_fase = 10;
 		Debug.Log ("valor_fase vf = " + valorIntFase);
 		
 		// The current stage shows the horse instead of a lock, whatever its lock state. A slot is
 		// locked only while max_fase is below its stage. For example, with max_fase 13, slots 11
 		// to 13 are open and 14 to 20 are locked.
-		if (faseAtual == 1 +numeroFase) {
+		if (faseAtual == 1 +inicio_fase) {
 			cavalo_1.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 1 + numeroFase){
+			if (valorIntFase < 1 + inicio_fase){
 				cadeado_trancado_1.enabled = true;
 			}else{
 				cadeado_aberto_1.enabled = true;
 			}	
 		}
 		
-		if (faseAtual == 2 + numeroFase) {
+		if (faseAtual == 2 + inicio_fase) {
 			cavalo_2.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 2 + numeroFase){
+			if (valorIntFase < 2 + inicio_fase){
 				cadeado_trancado_2.enabled = true;
 			}
 			else{
@@ -231,11 +231,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 3 + numeroFase) {
+		if (faseAtual == 3 + inicio_fase) {
 			cavalo_3.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 3 + numeroFase){
+			if (valorIntFase < 3 + inicio_fase){
 				cadeado_trancado_3.enabled = true;
 			}
 			else{
@@ -243,11 +243,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 4 + numeroFase) {
+		if (faseAtual == 4 + inicio_fase) {
 			cavalo_4.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 4 + numeroFase){
+			if (valorIntFase < 4 + inicio_fase){
 				cadeado_trancado_4.enabled = true;
 			}
 			else{
@@ -255,11 +255,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 5 + numeroFase) {
+		if (faseAtual == 5 + inicio_fase) {
 			cavalo_5.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 5 + numeroFase){
+			if (valorIntFase < 5 + inicio_fase){
 				cadeado_trancado_5.enabled = true;
 			}
 			else{
@@ -267,11 +267,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 6 + numeroFase) {
+		if (faseAtual == 6 + inicio_fase) {
 			cavalo_6.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 6 + numeroFase){
+			if (valorIntFase < 6 + inicio_fase){
 				cadeado_trancado_6.enabled = true;
 			}
 			else{
@@ -279,11 +279,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 7 + numeroFase) {
+		if (faseAtual == 7 + inicio_fase) {
 			cavalo_7.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 7 + numeroFase){
+			if (valorIntFase < 7 + inicio_fase){
 				cadeado_trancado_7.enabled = true;
 			}
 			else{
@@ -291,11 +291,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 8 + numeroFase) {
+		if (faseAtual == 8 + inicio_fase) {
 			cavalo_8.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 8 + numeroFase){
+			if (valorIntFase < 8 + inicio_fase){
 				cadeado_trancado_8.enabled = true;
 			}
 			else{
@@ -303,11 +303,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 9 + numeroFase) {
+		if (faseAtual == 9 + inicio_fase) {
 			cavalo_9.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 9 + numeroFase){
+			if (valorIntFase < 9 + inicio_fase){
 				cadeado_trancado_9.enabled = true;
 			}
 			else{
@@ -315,11 +315,11 @@ public class escolherFases2 : MonoBehaviour {
 			}	
 		}
 		
-		if (faseAtual == 10 + numeroFase) {
+		if (faseAtual == 10 + inicio_fase) {
 			cavalo_10.enabled = true;	
 		}
 		else{
-			if (valorIntFase < 10 + numeroFase){
+			if (valorIntFase < 10 + inicio_fase){
 				cadeado_trancado_10.enabled = true;
 			}
 			else{
