@@ -186,12 +186,12 @@ public class escolherFases3 : MonoBehaviour {
 		//mostrar status dos cadeados
 
 
-		int inicio_da_fase = 20;
+		int inicio_fase = 20;
 		
 		//FASE 1
-		if (fase_atual == 1+inicio_da_fase) {
+		if (fase_atual == 1+inicio_fase) {
 			cavalo_1.enabled = true;
-		}else if(valor_fase < (1+inicio_da_fase)){
+		}else if(valor_fase < (1+inicio_fase)){
 			cadeado_trancado_1.enabled = true;
 		}else{
 			cadeado_aberto_1.enabled = true;
@@ -199,81 +199,81 @@ public class escolherFases3 : MonoBehaviour {
 		
 		//FASE 2
 		
-		if (fase_atual == 2+inicio_da_fase) {
+		if (fase_atual == 2+inicio_fase) {
 			cavalo_2.enabled = true;
-		}else if(valor_fase < (2+inicio_da_fase)){
+		}else if(valor_fase < (2+inicio_fase)){
 			cadeado_trancado_2.enabled = true;
 		}else{
 			cadeado_aberto_2.enabled = true;
 		}
 
 		//FASE 3
-		if (fase_atual == 3+inicio_da_fase) {
+		if (fase_atual == 3+inicio_fase) {
 			cavalo_3.enabled = true;
-		}else if(valor_fase < (3+inicio_da_fase)){
+		}else if(valor_fase < (3+inicio_fase)){
 			cadeado_trancado_3.enabled = true;
 		}else{
 			cadeado_aberto_3.enabled = true;
 		}
 		
 		//FASE 4
-		if (fase_atual == 4+inicio_da_fase) {
+		if (fase_atual == 4+inicio_fase) {
 			cavalo_4.enabled = true;
-		}else if(valor_fase < (4+inicio_da_fase)){
+		}else if(valor_fase < (4+inicio_fase)){
 			cadeado_trancado_4.enabled = true;
 		}else{
 			cadeado_aberto_4.enabled = true;
 		}
 		
 		//FASE 5
-		if (fase_atual == 5+inicio_da_fase) {
+		if (fase_atual == 5+inicio_fase) {
 			cavalo_5.enabled = true;
-		}else if(valor_fase < (5+inicio_da_fase)){
+		}else if(valor_fase < (5+inicio_fase)){
 			cadeado_trancado_5.enabled = true;
 		}else{
 			cadeado_aberto_5.enabled = true;
 		}
 		
 		//FASE 6
-		if (fase_atual == 6+inicio_da_fase) {
+		if (fase_atual == 6+inicio_fase) {
 			cavalo_6.enabled = true;
-		}else if(valor_fase < (6+inicio_da_fase)){
+		}else if(valor_fase < (6+inicio_fase)){
 			cadeado_trancado_6.enabled = true;
 		}else{
 			cadeado_aberto_6.enabled = true;
 		}
 		
 		//FASE 7
-		if (fase_atual == 7+inicio_da_fase) {
+		if (fase_atual == 7+inicio_fase) {
 			cavalo_7.enabled = true;
-		}else if(valor_fase < (7+inicio_da_fase)){
+		}else if(valor_fase < (7+inicio_fase)){
 			cadeado_trancado_7.enabled = true;
 		}else{
 			cadeado_aberto_7.enabled = true;
 		}
 		
 		//FASE 8
-		if (fase_atual == 8+inicio_da_fase) {
+		if (fase_atual == 8+inicio_fase) {
 			cavalo_8.enabled = true;
-		}else if(valor_fase < (8+inicio_da_fase)){
+		}else if(valor_fase < (8+inicio_fase)){
 			cadeado_trancado_8.enabled = true;
 		}else{
 			cadeado_aberto_8.enabled = true;
 		}
 		
 		//FASE 9
-		if (fase_atual == 9+inicio_da_fase) {
+		if (fase_atual == 9+inicio_fase) {
 			cavalo_9.enabled = true;
-		}else if(valor_fase < (9+inicio_da_fase)){
+		}else if(valor_fase < (9+inicio_fase)){
 			cadeado_trancado_9.enabled = true;
 		}else{
 			cadeado_aberto_9.enabled = true;
 		}
 		
 		//FASE 10
-		if (fase_atual == 10+inicio_da_fase) {
+		if (fase_atual == 10+inicio_fase) {
 			cavalo_10.enabled = true;
-		}else if(valor_fase < (10+inicio_da_fase)){
+		}else if(valor_fase < (10+inicio_fase)){
 			cadeado_trancado_10.enabled = true;
 		}else{
 			cadeado_aberto_10.enabled = true;
