@@ -40,31 +40,31 @@ public class LanguageSelect1 : MonoBehaviour
 		selecao6.enabled = false;
 		selecao7.enabled = false;
 		selecao8.enabled = false;
-		int qualMenu = PlayerPrefs.GetInt ("language");
-		if (qualMenu == 1) {
+		int idioma = PlayerPrefs.GetInt ("language");
+		if (idioma == 1) {
 			selecao1.enabled = true;
 		}
-		if (qualMenu == 2) {
+		if (idioma == 2) {
 			selecao2.enabled = true;
 		}
-		if (qualMenu == 3) {
+		if (idioma == 3) {
 			selecao3.enabled = true;
 		}
-		if (qualMenu == 4) {
+		if (idioma == 4) {
 			selecao4.enabled = true;
 		}
-		if (qualMenu == 5) {
+		if (idioma == 5) {
 			selecao5.enabled = true;
 		}
-		if (qualMenu == 6) {
+		if (idioma == 6) {
 			selecao6.enabled = true;
 		}
-		if (qualMenu == 7) {
+		if (idioma == 7) {
 			selecao7.enabled = true;
 		}
 		// Code 90 belongs to the last button on this page, so it maps to selecao8 rather than
 		// following the 1 to 7 run.
-		if (qualMenu == 90) {
+		if (idioma == 90) {
 			selecao8.enabled = true;
 		}
 	}

@@ -39,30 +39,30 @@ public class LanguageSelect10 : MonoBehaviour
 		selecao7.enabled = false;
 		selecao8.enabled = false;
 		
-		int qualMenu = PlayerPrefs.GetInt ("language");
+		int idioma = PlayerPrefs.GetInt ("language");
 		
-		if (qualMenu == 73) {
+		if (idioma == 73) {
 			selecao1.enabled = true;
 		}		
-		if (qualMenu == 74) {
+		if (idioma == 74) {
 			selecao2.enabled = true;
 		}		
-		if (qualMenu == 75) {
+		if (idioma == 75) {
 			selecao3.enabled = true;
 		}		
-		if (qualMenu == 76) {
+		if (idioma == 76) {
 			selecao4.enabled = true;
 		}		
-		if (qualMenu == 77) {
+		if (idioma == 77) {
 			selecao5.enabled = true;
 		}		
-		if (qualMenu == 78) {
+		if (idioma == 78) {
 			selecao6.enabled = true;
 		}		
-		if (qualMenu == 79) {
+		if (idioma == 79) {
 			selecao7.enabled = true;
 		}		
-		if (qualMenu == 80) {
+		if (idioma == 80) {
 			selecao8.enabled = true;
 		}
 	}

@@ -44,37 +44,37 @@ public class LanguageSelect11 : MonoBehaviour
 		selecao9.enabled = false;
 		selecao10.enabled = false;
 		
-		int qualMenu = PlayerPrefs.GetInt ("language");
+		int idioma = PlayerPrefs.GetInt ("language");
 		
-		if (qualMenu == 81) {
+		if (idioma == 81) {
 			selecao1.enabled = true;
 		}		
-		if (qualMenu == 82) {
+		if (idioma == 82) {
 			selecao2.enabled = true;
 		}		
-		if (qualMenu == 83) {
+		if (idioma == 83) {
 			selecao3.enabled = true;
 		}		
-		if (qualMenu == 84) {
+		if (idioma == 84) {
 			selecao4.enabled = true;
 		}		
-		if (qualMenu == 85) {
+		if (idioma == 85) {
 			selecao5.enabled = true;
 		}		
-		if (qualMenu == 86) {
+		if (idioma == 86) {
 			selecao6.enabled = true;
 		}		
-		if (qualMenu == 87) {
+		if (idioma == 87) {
 			selecao7.enabled = true;
 		}		
-		if (qualMenu == 88) {
+		if (idioma == 88) {
 			selecao8.enabled = true;
 		}		
-		if (qualMenu == 89) {
+		if (idioma == 89) {
 			selecao9.enabled = true;
 		}		
 		// Code 91 goes with the tenth button, skipping 90, which the first page uses.
-		if (qualMenu == 91) {
+		if (idioma == 91) {
 			selecao10.enabled = true;
 		}
 	}

@@ -37,29 +37,29 @@ public class LanguageSelect4 : MonoBehaviour {
 		
 		// An unset key reads as 0, which matches no case here, so no marker shows; the same
 		// happens for ids belonging to other pages.
-		int id = PlayerPrefs.GetInt("language");
-		if (id==25){
+		int idioma = PlayerPrefs.GetInt("language");
+		if (idioma==25){
 			selecao1.enabled=true;
 		}
-		else if (id==26){
+		else if (idioma==26){
 			selecao2.enabled=true;
 		}
-		else if (id==27){
+		else if (idioma==27){
 			selecao3.enabled=true;
 		}
-		else if (id==24){
+		else if (idioma==24){
 			selecao4.enabled=true;
 		}
-		else if (id==29){
+		else if (idioma==29){
 			selecao5.enabled=true;
 		}
-		else if (id==30){
+		else if (idioma==30){
 			selecao6.enabled=true;
 		}
-		else if (id==31){
+		else if (idioma==31){
 			selecao7.enabled=true;
 		}
-		else if (id==32){
+		else if (idioma==32){
 			selecao8.enabled=true;
 		}
 		

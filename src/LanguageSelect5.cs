@@ -37,29 +37,29 @@ public class LanguageSelect5 : MonoBehaviour {
 		
 		// A missing key gives 0 and ids from other pages fall through every case, so all markers
 		// stay hidden.
-		int id = PlayerPrefs.GetInt("language");
-		if (id==33){
+		int idioma = PlayerPrefs.GetInt("language");
+		if (idioma==33){
 			selecao1.enabled=true;
 		}
-		else if (id==34){
+		else if (idioma==34){
 			selecao2.enabled=true;
 		}
-		else if (id==35){
+		else if (idioma==35){
 			selecao3.enabled=true;
 		}
-		else if (id==36){
+		else if (idioma==36){
 			selecao4.enabled=true;
 		}
-		else if (id==37){
+		else if (idioma==37){
 			selecao5.enabled=true;
 		}
-		else if (id==38){
+		else if (idioma==38){
 			selecao6.enabled=true;
 		}
-		else if (id==39){
+		else if (idioma==39){
 			selecao7.enabled=true;
 		}
-		else if (id==40){
+		else if (idioma==40){
 			selecao8.enabled=true;
 		}
 		

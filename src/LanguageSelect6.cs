@@ -37,29 +37,29 @@ public class LanguageSelect6 : MonoBehaviour {
 		
 		// With no saved language the read yields 0, matching none of 41 to 48, so no marker is
 		// enabled.
-		int id = PlayerPrefs.GetInt("language");
-		if (id==41){
+		int idioma = PlayerPrefs.GetInt("language");
+		if (idioma==41){
 			selecao1.enabled=true;
 		}
-		else if (id==42){
+		else if (idioma==42){
 			selecao2.enabled=true;
 		}
-		else if (id==43){
+		else if (idioma==43){
 			selecao3.enabled=true;
 		}
-		else if (id==44){
+		else if (idioma==44){
 			selecao4.enabled=true;
 		}
-		else if (id==45){
+		else if (idioma==45){
 			selecao5.enabled=true;
 		}
-		else if (id==46){
+		else if (idioma==46){
 			selecao6.enabled=true;
 		}
-		else if (id==47){
+		else if (idioma==47){
 			selecao7.enabled=true;
 		}
-		else if (id==48){
+		else if (idioma==48){
 			selecao8.enabled=true;
 		}
 		
